@@ -1,0 +1,3 @@
+namespace Photos.Controls.Timeline;
+
+public record TimelineIndicatorData(int Top, int Bottom, string Id) : ITimelineElement;

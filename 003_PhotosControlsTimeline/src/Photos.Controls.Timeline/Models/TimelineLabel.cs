@@ -1,0 +1,3 @@
+namespace Photos.Controls.Timeline;
+
+public record TimelineLabel(int Top, int Bottom, string Name) : ITimelineElement;

@@ -1,0 +1,8 @@
+namespace Photos.Controls.Timeline.Models;
+
+public enum TimelineGranularity
+{
+    Year,
+    Month,
+    None
+}

@@ -1,0 +1,30 @@
+using System;
+using System.ComponentModel;
+
+namespace ABI.Photos.Telemetry.SessionSummary
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct SettingsInfo
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Photos.Telemetry.SessionSummary.SettingsInfo obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Photos.Telemetry.SessionSummary.SettingsInfo>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.Photos.Telemetry.SessionSummary.ISettingsInfoMethods.IID) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Photos.Telemetry.SessionSummary.SettingsInfo obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.Photos.Telemetry.SessionSummary.ISettingsInfoMethods.IID);
+        public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
+        public static global::Photos.Telemetry.SessionSummary.SettingsInfo FromAbi(IntPtr thisPtr) => global::Photos.Telemetry.SessionSummary.SettingsInfo.FromAbi(thisPtr);
+        public static IntPtr FromManaged(global::Photos.Telemetry.SessionSummary.SettingsInfo obj) => obj is not null ? CreateMarshaler2(obj).Detach() : default;
+        public static global::WinRT.MarshalInterfaceHelper<global::Photos.Telemetry.SessionSummary.SettingsInfo>.MarshalerArray CreateMarshalerArray(global::Photos.Telemetry.SessionSummary.SettingsInfo[] array) => global::WinRT.MarshalInterfaceHelper<global::Photos.Telemetry.SessionSummary.SettingsInfo>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, IntPtr data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Photos.Telemetry.SessionSummary.SettingsInfo>.GetAbiArray(box);
+        public static global::Photos.Telemetry.SessionSummary.SettingsInfo[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Photos.Telemetry.SessionSummary.SettingsInfo>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::Photos.Telemetry.SessionSummary.SettingsInfo[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::Photos.Telemetry.SessionSummary.SettingsInfo>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, IntPtr data) FromManagedArray(global::Photos.Telemetry.SessionSummary.SettingsInfo[] array) => global::WinRT.MarshalInterfaceHelper<global::Photos.Telemetry.SessionSummary.SettingsInfo>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::Photos.Telemetry.SessionSummary.SettingsInfo>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::Photos.Telemetry.SessionSummary.SettingsInfo>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(IntPtr abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class SettingsInfoRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable) => new global::Photos.Telemetry.SessionSummary.SettingsInfo(inspectable.ObjRef);
+    }
+}

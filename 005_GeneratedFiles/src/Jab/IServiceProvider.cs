@@ -1,0 +1,7 @@
+namespace Jab
+{
+    internal interface IServiceProvider<T>
+    {
+        T GetService();
+    }
+}

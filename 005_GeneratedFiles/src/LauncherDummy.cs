@@ -1,0 +1,5 @@
+namespace Photos.App.Collection;
+
+public sealed class LauncherDummy
+{
+}

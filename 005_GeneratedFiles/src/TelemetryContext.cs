@@ -1,0 +1,14 @@
+using PhotosManager.Interfaces;
+using System.Collections.Generic;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+
+namespace Photos.App.Collection
+{
+    [JsonSourceGenerationOptions(WriteIndented = true)]
+    [JsonSerializable(typeof(Dictionary<string, int>))]
+    [JsonSerializable(typeof(List<ITelemetryModels.Recommendation>))]
+    internal partial class TelemetryJsonSourceGenerationContext : JsonSerializerContext
+    {
+    }
+}
