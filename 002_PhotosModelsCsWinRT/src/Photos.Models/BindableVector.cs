@@ -19,12 +19,12 @@ namespace Photos.Models
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::System.Collections.IList Make__lazy_global__System_Collections_IList()
         {
-            _ = System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_Collections_IList, new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.IList), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
+            _ = System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_Collections_IList, (global::System.Collections.IList)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.IList), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
             return _lazy_global__System_Collections_IList;
         }
         private global::System.Collections.IEnumerable Make__lazy_global__System_Collections_IEnumerable()
         {
-            _ = System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_Collections_IEnumerable, new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.IEnumerable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
+            _ = System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_Collections_IEnumerable, (global::System.Collections.IEnumerable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.IEnumerable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
             return _lazy_global__System_Collections_IEnumerable;
         }
         private global::WinRT.IObjectReference _objRef_global__Photos_Models_IBindableVector => _inner;

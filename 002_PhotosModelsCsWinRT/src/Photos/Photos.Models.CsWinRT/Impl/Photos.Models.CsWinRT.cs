@@ -148,7 +148,7 @@ namespace ABI.Photos.Models
         }
     }
 
-    public static unsafe class IMemoryBufferMethods
+    public static unsafe partial class IMemoryBufferMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.Photos.Models.IMemoryBuffer.AbiToProjectionVftablePtr;
     }
@@ -274,7 +274,7 @@ namespace ABI.Photos.Models
         }
     }
 
-    public static unsafe class ITitleBarMethods
+    public static unsafe partial class ITitleBarMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.Photos.Models.ITitleBar.AbiToProjectionVftablePtr;
     }
@@ -353,7 +353,7 @@ namespace ABI.Photos.Models
         }
     }
 
-    public static unsafe class IViewerApplicationSettingsMethods
+    public static unsafe partial class IViewerApplicationSettingsMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.Photos.Models.IViewerApplicationSettings.AbiToProjectionVftablePtr;
     }
