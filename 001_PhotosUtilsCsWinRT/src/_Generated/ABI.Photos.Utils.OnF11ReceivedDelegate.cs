@@ -23,11 +23,11 @@ namespace ABI.Photos.Utils
             {
                 return null;
             }
-            return global::WinRT.MarshalDelegate.CreateMarshaler(managedDelegate, global::ABI.Photos.Utils.OnF11ReceivedDelegate.IID, preventMTA: true);
+            return global::WinRT.MarshalDelegate.CreateMarshaler(managedDelegate, global::ABI.Photos.Utils.OnF11ReceivedDelegate.IID, true);
         }
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Photos.Utils.OnF11ReceivedDelegate managedDelegate)
         {
-            return global::WinRT.MarshalDelegate.CreateMarshaler2(managedDelegate, global::ABI.Photos.Utils.OnF11ReceivedDelegate.IID, preventMTA: true);
+            return global::WinRT.MarshalDelegate.CreateMarshaler2(managedDelegate, global::ABI.Photos.Utils.OnF11ReceivedDelegate.IID, true);
         }
         public static global::System.IntPtr GetAbi(global::WinRT.IObjectReference value) =>
             global::WinRT.MarshalInterfaceHelper<global::Photos.Utils.OnF11ReceivedDelegate>.GetAbi(value);
@@ -78,6 +78,6 @@ namespace ABI.Photos.Utils
 
     internal sealed class OnF11ReceivedDelegateWinRTTypeDetails : global::WinRT.DelegateTypeDetails<global::Photos.Utils.OnF11ReceivedDelegate>
     {
-        public override global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry GetDelegateInterface() => new ComInterfaceEntry { IID = global::ABI.Photos.Utils.OnF11ReceivedDelegate.IID, Vtable = global::ABI.Photos.Utils.OnF11ReceivedDelegate.AbiToProjectionVftablePtr };
+        public override global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry GetDelegateInterface() => new global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry { IID = global::ABI.Photos.Utils.OnF11ReceivedDelegate.IID, Vtable = global::ABI.Photos.Utils.OnF11ReceivedDelegate.AbiToProjectionVftablePtr };
     }
 }

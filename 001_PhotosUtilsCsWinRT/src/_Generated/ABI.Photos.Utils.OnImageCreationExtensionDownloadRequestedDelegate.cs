@@ -23,11 +23,11 @@ namespace ABI.Photos.Utils
             {
                 return null;
             }
-            return global::WinRT.MarshalDelegate.CreateMarshaler(managedDelegate, global::ABI.Photos.Utils.OnImageCreationExtensionDownloadRequestedDelegate.IID, preventMTA: true);
+            return global::WinRT.MarshalDelegate.CreateMarshaler(managedDelegate, global::ABI.Photos.Utils.OnImageCreationExtensionDownloadRequestedDelegate.IID, true);
         }
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Photos.Utils.OnImageCreationExtensionDownloadRequestedDelegate managedDelegate)
         {
-            return global::WinRT.MarshalDelegate.CreateMarshaler2(managedDelegate, global::ABI.Photos.Utils.OnImageCreationExtensionDownloadRequestedDelegate.IID, preventMTA: true);
+            return global::WinRT.MarshalDelegate.CreateMarshaler2(managedDelegate, global::ABI.Photos.Utils.OnImageCreationExtensionDownloadRequestedDelegate.IID, true);
         }
         public static global::System.IntPtr GetAbi(global::WinRT.IObjectReference value) =>
             global::WinRT.MarshalInterfaceHelper<global::Photos.Utils.OnImageCreationExtensionDownloadRequestedDelegate>.GetAbi(value);

@@ -5,8 +5,7 @@ using System.Threading;
 using WinRT;
 namespace ABI.Photos.Utils
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [Guid("776BEBDD-029B-5E89-BC94-B318454871C4")]
+    using System = global::System;
     public static partial class OnStylizerPivotTeachingTipDismissRequestedDelegate
     {
         sealed partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider {

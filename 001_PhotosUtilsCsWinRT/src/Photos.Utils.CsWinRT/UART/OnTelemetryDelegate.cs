@@ -5,8 +5,7 @@ using System.Threading;
 using WinRT;
 namespace ABI.Photos.Utils
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [Guid("FD4E7E14-0434-53AB-9260-28A92534BB34")]
+    using System = global::System;
     public static partial class OnTelemetryDelegate
     {
         sealed partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider {

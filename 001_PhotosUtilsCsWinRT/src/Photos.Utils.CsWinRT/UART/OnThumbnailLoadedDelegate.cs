@@ -5,8 +5,7 @@ using System.Threading;
 using WinRT;
 namespace ABI.Photos.Utils
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [Guid("2269A50F-20A1-5356-BED4-E609A7959E81")]
+    using System = global::System;
     public static partial class OnThumbnailLoadedDelegate
     {
         sealed partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider {

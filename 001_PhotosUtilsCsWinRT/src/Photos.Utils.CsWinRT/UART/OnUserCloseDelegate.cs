@@ -5,8 +5,7 @@ using System.Threading;
 using WinRT;
 namespace ABI.Photos.Utils
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [Guid("79CFDEDD-7BC4-55AC-A4AD-3F960E8FC19D")]
+    using System = global::System;
     public static partial class OnUserCloseDelegate
     {
         sealed partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider {

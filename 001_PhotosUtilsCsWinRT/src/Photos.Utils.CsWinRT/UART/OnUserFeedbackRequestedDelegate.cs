@@ -5,8 +5,7 @@ using System.Threading;
 using WinRT;
 namespace ABI.Photos.Utils
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [Guid("A187EF0C-8DD5-54B4-8686-DFFAEE8B0F9C")]
+    using System = global::System;
     public static partial class OnUserFeedbackRequestedDelegate
     {
         sealed partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider {

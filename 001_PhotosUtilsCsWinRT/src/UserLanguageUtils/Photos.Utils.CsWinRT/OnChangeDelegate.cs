@@ -9,8 +9,6 @@ namespace ABI.Photos.Utils
     using global::WinRT;
     using global::WinRT.Interop;
 
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [Guid("C84C47EE-A32B-5BD1-B007-6227458AD2AD")]
     public static unsafe partial class OnChangeDelegate { 
         private sealed partial class NativeDelegateWrapper : IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
         {

@@ -9,8 +9,6 @@ namespace ABI.Photos.Utils
     using global::WinRT;
     using global::WinRT.Interop;
 
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [Guid("6A0B3D4A-2E7F-538F-923C-D9CC68F78C10")]
     public static unsafe partial class OnDebugLogDelegate { 
         private sealed partial class NativeDelegateWrapper : IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
         {

@@ -9,8 +9,6 @@ namespace ABI.Photos.Utils
     using global::WinRT;
     using global::WinRT.Interop;
 
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [Guid("31269714-B554-5F9F-B3F9-75766BAD3ECC")]
     public static unsafe partial class OnEditedImageReadyDelegate { 
         private sealed partial class NativeDelegateWrapper : IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
         {

@@ -9,8 +9,6 @@ namespace ABI.Photos.Utils
     using global::WinRT;
     using global::WinRT.Interop;
 
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [Guid("3B215D1B-AA87-560E-8753-B03C282809D0")]
     public static unsafe partial class OnEditorActivityChangedDelegate { 
         private sealed partial class NativeDelegateWrapper : IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
         {

@@ -9,8 +9,6 @@ namespace ABI.Photos.Utils
     using global::WinRT;
     using global::WinRT.Interop;
 
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [Guid("1571C0E8-1E8C-5D59-A9D8-657DBD1714CB")]
     public static unsafe partial class OnErrorDelegate { 
         private sealed partial class NativeDelegateWrapper : IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
         {

@@ -78,6 +78,7 @@ namespace Photos.Utils
     [global::WinRT.WindowsRuntimeHelperTypeAttribute(typeof(global::ABI.Photos.Utils.IEditorImageSource))]
     public interface IEditorImageSource
     {
+        global::Photos.Utils.PixelData GetImageSourceParams();
         global::Photos.Utils.ImageSize GetImageSize();
     }
 
@@ -350,7 +351,7 @@ namespace WinRT.GenericTypeInstantiations
     using global::Windows.Foundation;
     using global::Microsoft.UI.Xaml;
     
-    internal static class Windows_Foundation_IAsyncOperation_1_Windows_Storage_StorageFile
+    internal static partial class Windows_Foundation_IAsyncOperation_1_Windows_Storage_StorageFile
     {
         public static bool EnsureInitialized()
         {
@@ -366,7 +367,7 @@ namespace WinRT.GenericTypeInstantiations
         private static bool Initialized { get; } = Init();
     }
 
-    internal static class Windows_Foundation_AsyncOperationCompletedHandler_1_Photos_Utils_ProvenanceProperties
+    internal static partial class Windows_Foundation_AsyncOperationCompletedHandler_1_Photos_Utils_ProvenanceProperties
     {
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_Invoke(nint thisPtr, nint asyncInfo, global::Windows.Foundation.AsyncStatus asyncStatus)
@@ -391,7 +392,7 @@ namespace WinRT.GenericTypeInstantiations
         private static bool Initialized { get; } = Init();
     }
 
-    internal static class Windows_Foundation_AsyncOperationCompletedHandler_1_Photos_Utils_SaveFileDialogResult
+    internal static partial class Windows_Foundation_AsyncOperationCompletedHandler_1_Photos_Utils_SaveFileDialogResult
     {
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_Invoke(nint thisPtr, nint asyncInfo, global::Windows.Foundation.AsyncStatus asyncStatus)
@@ -416,7 +417,7 @@ namespace WinRT.GenericTypeInstantiations
         private static bool Initialized { get; } = Init();
     }
 
-    internal static class Windows_Foundation_Collections_IVectorView_1_String
+    internal static partial class Windows_Foundation_Collections_IVectorView_1_String
     {
         public static bool EnsureInitialized()
         {
@@ -426,7 +427,7 @@ namespace WinRT.GenericTypeInstantiations
         private static bool Initialized { get; } = Init();
     }
 
-    internal static class Windows_Foundation_Collections_IIterable_1_UInt32
+    internal static partial class Windows_Foundation_Collections_IIterable_1_UInt32
     {
         public static bool EnsureInitialized()
         {
@@ -442,7 +443,7 @@ namespace WinRT.GenericTypeInstantiations
         private static bool Initialized { get; } = Init();
     }
 
-    internal static class Windows_Foundation_AsyncOperationCompletedHandler_1_Boolean
+    internal static partial class Windows_Foundation_AsyncOperationCompletedHandler_1_Boolean
     {
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_Invoke(nint thisPtr, nint asyncInfo, global::Windows.Foundation.AsyncStatus asyncStatus)
@@ -467,7 +468,7 @@ namespace WinRT.GenericTypeInstantiations
         private static bool Initialized { get; } = Init();
     }
 
-    internal static class Windows_Foundation_Collections_IVectorView_1_UInt32
+    internal static partial class Windows_Foundation_Collections_IVectorView_1_UInt32
     {
         public static bool EnsureInitialized()
         {
@@ -477,7 +478,7 @@ namespace WinRT.GenericTypeInstantiations
         private static bool Initialized { get; } = Init();
     }
 
-    internal static class Windows_Foundation_Collections_IIterable_1_String
+    internal static partial class Windows_Foundation_Collections_IIterable_1_String
     {
         public static bool EnsureInitialized()
         {
@@ -493,7 +494,7 @@ namespace WinRT.GenericTypeInstantiations
         private static bool Initialized { get; } = Init();
     }
 
-    internal static class Windows_Foundation_AsyncOperationCompletedHandler_1_Windows_Storage_StorageFile
+    internal static partial class Windows_Foundation_AsyncOperationCompletedHandler_1_Windows_Storage_StorageFile
     {
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_Invoke(nint thisPtr, nint asyncInfo, global::Windows.Foundation.AsyncStatus asyncStatus)
@@ -518,7 +519,7 @@ namespace WinRT.GenericTypeInstantiations
         private static bool Initialized { get; } = Init();
     }
 
-    internal static class Windows_Foundation_AsyncOperationCompletedHandler_1_String
+    internal static partial class Windows_Foundation_AsyncOperationCompletedHandler_1_String
     {
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_Invoke(nint thisPtr, nint asyncInfo, global::Windows.Foundation.AsyncStatus asyncStatus)
@@ -543,7 +544,7 @@ namespace WinRT.GenericTypeInstantiations
         private static bool Initialized { get; } = Init();
     }
 
-    internal static class Windows_Foundation_Collections_IIterator_1_String
+    internal static partial class Windows_Foundation_Collections_IIterator_1_String
     {
         public static bool EnsureInitialized()
         {
@@ -559,7 +560,7 @@ namespace WinRT.GenericTypeInstantiations
         private static bool Initialized { get; } = Init();
     }
 
-    internal static class Windows_Foundation_Collections_IIterator_1_UInt32
+    internal static partial class Windows_Foundation_Collections_IIterator_1_UInt32
     {
         public static bool EnsureInitialized()
         {

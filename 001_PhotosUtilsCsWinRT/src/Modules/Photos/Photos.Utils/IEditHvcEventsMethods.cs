@@ -6,7 +6,7 @@ using WinRT.Interop;
 
 namespace ABI.Photos.Utils
 {
-    internal static unsafe class IEditHvcEventsMethods
+    internal static unsafe partial class IEditHvcEventsMethods
     {
         static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Photos.Utils.OnDebugLogDelegate>> _DebugLogReceived => _DebugLogReceived_ ?? MakeDebugLogReceivedTable();
 

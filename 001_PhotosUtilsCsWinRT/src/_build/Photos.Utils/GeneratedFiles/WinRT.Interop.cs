@@ -20,7 +20,7 @@ namespace ABI.Photos.Utils
         }
 
         public static global::Photos.Utils.OnTelemetryDelegate CreateRcw(global::System.IntPtr ptr) => 
-            new global::Photos.Utils.OnTelemetryDelegate(new NativeDelegateWrapper(ptr).Invoke);
+            new global::Photos.Utils.OnTelemetryDelegate(new NativeDelegateWrapper(global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface<global::WinRT.Interop.IUnknownVftbl>(ptr, IID)).Invoke);
 
         public static unsafe global::System.IntPtr FromManaged(global::Photos.Utils.OnTelemetryDelegate managedDelegate) => 
             CreateMarshaler2(managedDelegate).Detach();
@@ -100,7 +100,7 @@ namespace ABI.Photos.Utils
         }
 
         public static global::Photos.Utils.OnThumbnailLoadedDelegate CreateRcw(global::System.IntPtr ptr) => 
-            new global::Photos.Utils.OnThumbnailLoadedDelegate(new NativeDelegateWrapper(ptr).Invoke);
+            new global::Photos.Utils.OnThumbnailLoadedDelegate(new NativeDelegateWrapper(global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface<global::WinRT.Interop.IUnknownVftbl>(ptr, IID)).Invoke);
 
         public static unsafe global::System.IntPtr FromManaged(global::Photos.Utils.OnThumbnailLoadedDelegate managedDelegate) => 
             CreateMarshaler2(managedDelegate).Detach();
@@ -180,7 +180,7 @@ namespace ABI.Photos.Utils
         }
 
         public static global::Photos.Utils.OnUserCloseDelegate CreateRcw(global::System.IntPtr ptr) => 
-            new global::Photos.Utils.OnUserCloseDelegate(new NativeDelegateWrapper(ptr).Invoke);
+            new global::Photos.Utils.OnUserCloseDelegate(new NativeDelegateWrapper(global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface<global::WinRT.Interop.IUnknownVftbl>(ptr, IID)).Invoke);
 
         public static unsafe global::System.IntPtr FromManaged(global::Photos.Utils.OnUserCloseDelegate managedDelegate) => 
             CreateMarshaler2(managedDelegate).Detach();
@@ -260,7 +260,7 @@ namespace ABI.Photos.Utils
         }
 
         public static global::Photos.Utils.OnUserFeedbackRequestedDelegate CreateRcw(global::System.IntPtr ptr) => 
-            new global::Photos.Utils.OnUserFeedbackRequestedDelegate(new NativeDelegateWrapper(ptr).Invoke);
+            new global::Photos.Utils.OnUserFeedbackRequestedDelegate(new NativeDelegateWrapper(global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface<global::WinRT.Interop.IUnknownVftbl>(ptr, IID)).Invoke);
 
         public static unsafe global::System.IntPtr FromManaged(global::Photos.Utils.OnUserFeedbackRequestedDelegate managedDelegate) => 
             CreateMarshaler2(managedDelegate).Detach();
@@ -340,7 +340,7 @@ namespace ABI.Photos.Utils
         }
 
         public static global::Photos.Utils.OnUserSaveDelegate CreateRcw(global::System.IntPtr ptr) => 
-            new global::Photos.Utils.OnUserSaveDelegate(new NativeDelegateWrapper(ptr).Invoke);
+            new global::Photos.Utils.OnUserSaveDelegate(new NativeDelegateWrapper(global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface<global::WinRT.Interop.IUnknownVftbl>(ptr, IID)).Invoke);
 
         public static unsafe global::System.IntPtr FromManaged(global::Photos.Utils.OnUserSaveDelegate managedDelegate) => 
             CreateMarshaler2(managedDelegate).Detach();

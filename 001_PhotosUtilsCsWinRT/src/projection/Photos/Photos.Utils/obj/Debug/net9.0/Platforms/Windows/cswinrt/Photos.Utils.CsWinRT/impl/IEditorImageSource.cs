@@ -17,7 +17,7 @@ namespace ABI.Photos.Utils
     [global::System.Runtime.InteropServices.Guid("8697C144-2898-5DBA-A47B-2AC57B58C4BB")]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     unsafe
-    internal interface IEditorImageSource : global::Photos.Utils.IEditorImageSource
+    internal partial interface IEditorImageSource : global::Photos.Utils.IEditorImageSource
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
 

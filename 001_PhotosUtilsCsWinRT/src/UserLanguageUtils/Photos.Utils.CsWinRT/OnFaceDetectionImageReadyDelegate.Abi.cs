@@ -1,0 +1,39 @@
+#nullable disable
+namespace ABI.Photos.Utils
+{
+    public static unsafe partial class OnFaceDetectionImageReadyDelegate
+    {
+        public static ref readonly global::System.Guid IID
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0x7E, 0x5E, 0xF0, 0xE4, 0x31, 0x57, 0xE4, 0x5C, 0x92, 0xA0, 0xA0, 0x38, 0xF6, 0x27, 0x1A, 0xE2 };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
+        static unsafe OnFaceDetectionImageReadyDelegate()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.Photos.Utils.OnFaceDetectionImageReadyDelegate), sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<nint, int, int, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+            global::WinRT.ComWrappersSupport.RegisterDelegateFactory(typeof(global::Photos.Utils.OnFaceDetectionImageReadyDelegate), CreateRcw);
+        }
+
+        private sealed partial class NativeDelegateWrapper
+        {
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+
+            public void Invoke(int width, int height)
+            {
+                nint ThisPtr = _nativeDelegate.ThisPtr;
+                var abiInvoke = ((delegate* unmanaged[Stdcall]<nint, int, int, int>)(*(void***)ThisPtr)[3]);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(abiInvoke(ThisPtr, width, height));
+                global::System.GC.KeepAlive(_nativeDelegate);
+            }
+        }
+    }
+}
