@@ -206,7 +206,7 @@ public class TimelineLayout
 
         double itemHeight = timelineHeight / itemCount;
         int negativeScrollIndex = (int)(position / itemHeight);
-        int positiveScrollIndex = (int)(negativeScrollIndex + (1 / itemHeight) - 1);
+        int positiveScrollIndex = (int)(negativeScrollIndex + Math.Max(1, 1 / itemHeight) - 1);
 
         return (negativeScrollIndex, positiveScrollIndex);
     }

@@ -57,7 +57,7 @@ internal sealed partial class TimelineScrollbar
     private PointerEventHandler MenuFlyoutItemPointerPressedEventHandler { get; set; }
     private KeyEventHandler MenuFlyoutItemPreviewKeyDownEventHandler { get; set; }
     private string MenuFlyoutInteractionDeviceType { get; set; }
-    private UIElement WindowContent { get; }
+    private UIElement WindowContent => XamlRoot.Content;
 
     private void InitializeAutomationProperties()
     {

@@ -59,11 +59,11 @@ public class TimelineElementDistanceFilter : ITimelineElementFilter
 
         if (isAscending)
         {
-            distance = Math.Abs(lowestElement.Bottom - highestElement.Top);
+            distance = highestElement.Top - lowestElement.Bottom;
         }
         else
         {
-            distance = Math.Abs(lowestElement.Top - highestElement.Bottom);
+            distance = lowestElement.Top - highestElement.Bottom;
         }
 
         return distance;

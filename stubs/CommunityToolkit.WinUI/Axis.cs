@@ -1,0 +1,9 @@
+// Stands in for the CommunityToolkit.WinUI package (not served here); holds only the members 003 calls.
+namespace CommunityToolkit.WinUI.Animations;
+
+public enum Axis
+{
+    X,
+    Y,
+    Z
+}
