@@ -35,7 +35,7 @@ namespace ABI.Photos.Utils
 {
     internal static class IBackgroundDestructRandomAccessStreamDelegateMethods
     {
-        // IID not in the sources
+        // IID not in the sources: D6002CFB-A27C-4287-BFB8-4102B722B57D
         public static ref readonly global::System.Guid IID
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -49,7 +49,7 @@ namespace ABI.Photos.Utils
 
     internal static class IBackgroundDestructRandomAccessStreamDelegateFactoryMethods
     {
-        // IID not in the sources
+        // IID not in the sources: AEBCC612-0CF7-4C09-8EE3-1B2A0FC470F8
         public static ref readonly global::System.Guid IID
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

@@ -13,7 +13,7 @@ namespace ABI.Photos.Utils
 {
     internal static class IProvenancePropertiesStaticsMethods
     {
-        // IID not in the sources
+        // IID not in the sources: 62C903D1-77F6-442E-BCB6-42C56D39013B
         public static ref readonly global::System.Guid IID
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

@@ -34,7 +34,7 @@ namespace ABI.Photos.Utils
 {
     internal static class IRandomAccessStreamResultFactoryMethods
     {
-        // IID not in the sources
+        // IID not in the sources: 31095F74-5461-47DF-8858-BF7B5D0E5029
         public static ref readonly global::System.Guid IID
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

@@ -30,7 +30,7 @@ namespace ABI.Photos.Utils
 {
     internal static class ISaveFileDialogResultFactoryMethods
     {
-        // IID not in the sources
+        // IID not in the sources: 277D1E85-E951-4301-B611-91E613227DD7
         public static ref readonly global::System.Guid IID
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

@@ -19,7 +19,7 @@ namespace ABI.Photos.Utils
 {
     internal static class IUserLanguageUtilsMethods
     {
-        // IID not in the sources
+        // IID not in the sources: 9CAF0B74-23C3-4926-B3A5-961A6DF6FC18
         public static ref readonly global::System.Guid IID
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

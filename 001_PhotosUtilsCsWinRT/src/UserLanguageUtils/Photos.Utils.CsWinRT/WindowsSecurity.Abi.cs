@@ -19,7 +19,7 @@ namespace ABI.Photos.Utils
 {
     internal static class IWindowsSecurityMethods
     {
-        // IID not in the sources
+        // IID not in the sources: 4D32A6A1-463C-4AA5-A446-E227113DCE0D
         public static ref readonly global::System.Guid IID
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

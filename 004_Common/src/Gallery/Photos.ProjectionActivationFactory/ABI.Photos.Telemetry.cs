@@ -4,7 +4,7 @@ using System;
 #nullable enable
 namespace ABI.Photos.Telemetry
 {
-    public static class IAIServiceTelemetryMethods
+    public static partial class IAIServiceTelemetryMethods
     {
         public static nint AbiToProjectionVftablePtr => IAIServiceTelemetry.AbiToProjectionVftablePtr;
     }
@@ -136,7 +136,7 @@ namespace ABI.Photos.Telemetry
         }        
     }
 
-    public static class IAppTelemetryLogMethods
+    public static partial class IAppTelemetryLogMethods
     {
         public static nint AbiToProjectionVftablePtr => IAppTelemetryLog.AbiToProjectionVftablePtr;
     }
@@ -145,8 +145,8 @@ namespace ABI.Photos.Telemetry
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public unsafe struct AppLifeCycleLogger
     {
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Photos.Telemetry.AppLifeCycleLogger obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Photos.Telemetry.AppLifeCycleLogger>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IAppLifeCycleLoggerMethods.IID, unwrapIfProjectedType: true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Photos.Telemetry.AppLifeCycleLogger obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2((object)obj, IAppLifeCycleLoggerMethods.IID, unwrapIfProjectedType: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Photos.Telemetry.AppLifeCycleLogger obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Photos.Telemetry.AppLifeCycleLogger>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IAppLifeCycleLoggerMethods.IID, unwrapObject: true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Photos.Telemetry.AppLifeCycleLogger obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2((object)obj, IAppLifeCycleLoggerMethods.IID, unwrapObject: true);
 
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static global::Photos.Telemetry.AppLifeCycleLogger FromAbi(nint thisPtr) => global::Photos.Telemetry.AppLifeCycleLogger.FromAbi(thisPtr);
@@ -175,8 +175,8 @@ namespace ABI.Photos.Telemetry
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public unsafe struct AppPerformanceLogger
     {
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Photos.Telemetry.AppPerformanceLogger obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Photos.Telemetry.AppPerformanceLogger>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IAppPerformanceLoggerMethods.IID, unwrapIfProjectedType: true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Photos.Telemetry.AppPerformanceLogger obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2((object)obj, IAppPerformanceLoggerMethods.IID, unwrapIfProjectedType: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Photos.Telemetry.AppPerformanceLogger obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Photos.Telemetry.AppPerformanceLogger>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IAppPerformanceLoggerMethods.IID, unwrapObject: true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Photos.Telemetry.AppPerformanceLogger obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2((object)obj, IAppPerformanceLoggerMethods.IID, unwrapObject: true);
 
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static global::Photos.Telemetry.AppPerformanceLogger FromAbi(nint thisPtr) => global::Photos.Telemetry.AppPerformanceLogger.FromAbi(thisPtr);
@@ -205,8 +205,8 @@ namespace ABI.Photos.Telemetry
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public unsafe struct AppTelemetryLog
     {
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Photos.Telemetry.AppTelemetryLog obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Photos.Telemetry.AppTelemetryLog>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IAppTelemetryLog2Methods.IID, unwrapIfProjectedType: true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Photos.Telemetry.AppTelemetryLog obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2((object)obj, IAppTelemetryLog2Methods.IID, unwrapIfProjectedType: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Photos.Telemetry.AppTelemetryLog obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Photos.Telemetry.AppTelemetryLog>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IAppTelemetryLog2Methods.IID, unwrapObject: true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Photos.Telemetry.AppTelemetryLog obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2((object)obj, IAppTelemetryLog2Methods.IID, unwrapObject: true);
 
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static global::Photos.Telemetry.AppTelemetryLog FromAbi(nint thisPtr) => global::Photos.Telemetry.AppTelemetryLog.FromAbi(thisPtr);
@@ -235,8 +235,8 @@ namespace ABI.Photos.Telemetry
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public unsafe struct AppTelemetryLogger
     {
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Photos.Telemetry.AppTelemetryLogger obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Photos.Telemetry.AppTelemetryLogger>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IAppTelemetryLoggerMethods.IID, unwrapIfProjectedType: true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Photos.Telemetry.AppTelemetryLogger obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2((object)obj, IAppTelemetryLoggerMethods.IID, unwrapIfProjectedType: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Photos.Telemetry.AppTelemetryLogger obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Photos.Telemetry.AppTelemetryLogger>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IAppTelemetryLoggerMethods.IID, unwrapObject: true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Photos.Telemetry.AppTelemetryLogger obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2((object)obj, IAppTelemetryLoggerMethods.IID, unwrapObject: true);
 
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static global::Photos.Telemetry.AppTelemetryLogger FromAbi(nint thisPtr) => global::Photos.Telemetry.AppTelemetryLogger.FromAbi(thisPtr);

@@ -53,7 +53,7 @@ namespace ABI.Photos.Utils
 {
     internal static class IPixelDataFactoryMethods
     {
-        // IID not in the sources
+        // IID not in the sources: 4FBD1145-CF5F-4E24-8196-A9D679063498
         public static ref readonly global::System.Guid IID
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

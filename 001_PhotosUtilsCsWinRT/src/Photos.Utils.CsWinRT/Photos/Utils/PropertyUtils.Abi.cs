@@ -19,7 +19,7 @@ namespace ABI.Photos.Utils
 {
     internal static class IPropertyUtilsMethods
     {
-        // IID not in the sources
+        // IID not in the sources: 23C2A393-38FE-4D3C-AE7F-875D2222EE08
         public static ref readonly global::System.Guid IID
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

@@ -19,7 +19,7 @@ namespace ABI.Photos.Utils
 {
     internal static class IFrameworkElementExtensionsMethods
     {
-        // IID not in the sources
+        // IID not in the sources: ED1E935F-12C7-4F48-812D-8BE40F236557
         public static ref readonly global::System.Guid IID
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

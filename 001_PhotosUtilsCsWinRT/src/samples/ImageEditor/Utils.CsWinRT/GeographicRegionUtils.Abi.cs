@@ -19,7 +19,7 @@ namespace ABI.Photos.Utils
 {
     internal static class IGeographicRegionUtilsMethods
     {
-        // IID not in the sources
+        // IID not in the sources: 2024BEC0-7A2F-49A9-A147-50FEEC474FD6
         public static ref readonly global::System.Guid IID
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

@@ -19,7 +19,7 @@ namespace ABI.Photos.Utils
 {
     internal static class IPickerUtilsMethods
     {
-        // IID not in the sources
+        // IID not in the sources: C391B9E1-F025-4803-A104-2162FB4B8888
         public static ref readonly global::System.Guid IID
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

@@ -974,7 +974,7 @@ namespace ABI.Photos.Models
 
     internal static class IBindableIteratorMethods
     {
-        // IID not in the sources
+        // IID not in the sources: A4048896-6F7F-4521-A353-6C9DCB08C81B
         public static ref readonly global::System.Guid IID
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -988,7 +988,7 @@ namespace ABI.Photos.Models
 
     internal static class IBindableVectorMethods
     {
-        // IID not in the sources
+        // IID not in the sources: 05599982-4D57-4BF7-B2C6-BF5FD5DC23F3
         public static ref readonly global::System.Guid IID
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -1002,7 +1002,7 @@ namespace ABI.Photos.Models
 
     internal static class IFileMappingMemoryBufferMethods
     {
-        // IID not in the sources
+        // IID not in the sources: 6DB7B6F0-5333-4C3B-B24F-588F7066187B
         public static ref readonly global::System.Guid IID
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -1016,7 +1016,7 @@ namespace ABI.Photos.Models
 
     internal static class IGalleryEnumParserMethods
     {
-        // IID not in the sources
+        // IID not in the sources: E96C21DC-1CB0-4A6F-8435-15B6B7E670CD
         public static ref readonly global::System.Guid IID
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -1030,7 +1030,7 @@ namespace ABI.Photos.Models
 
     internal static class IProviderHelperMethods
     {
-        // IID not in the sources
+        // IID not in the sources: 40A0DB61-4B62-4F7F-BB59-DD9E98D048D2
         public static ref readonly global::System.Guid IID
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -1044,7 +1044,7 @@ namespace ABI.Photos.Models
 
     internal static class IWindowActivationKindParserMethods
     {
-        // IID not in the sources
+        // IID not in the sources: BAAE6E14-A2DD-4C80-AFB8-E26765C605C0
         public static ref readonly global::System.Guid IID
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -1058,7 +1058,7 @@ namespace ABI.Photos.Models
 
     internal static class IBindableIteratorFactoryMethods
     {
-        // IID not in the sources
+        // IID not in the sources: A94B9DFE-FB58-4232-B534-FA32DD4D1A96
         public static ref readonly global::System.Guid IID
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -1072,7 +1072,7 @@ namespace ABI.Photos.Models
 
     internal static class IFileMappingMemoryBufferFactoryMethods
     {
-        // IID not in the sources
+        // IID not in the sources: A1CEC5DB-BF00-4B02-A3AE-9A135B77DB0D
         public static ref readonly global::System.Guid IID
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -1086,7 +1086,7 @@ namespace ABI.Photos.Models
 
     internal static class INamedEventFactoryMethods
     {
-        // IID not in the sources
+        // IID not in the sources: 21A29F82-1EB5-4C46-85CA-EDE0B7C7BB11
         public static ref readonly global::System.Guid IID
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -1100,7 +1100,7 @@ namespace ABI.Photos.Models
 
     internal static class INavigationOptionsFactoryMethods
     {
-        // IID not in the sources
+        // IID not in the sources: 90654558-48C7-44F9-96D6-CAF409B39D1F
         public static ref readonly global::System.Guid IID
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

@@ -34,6 +34,13 @@ namespace Photos.Telemetry
         ContinueAnyway,
         Dismiss,
         PointerExit,
+        None,
+        Activate,
+        Cancelled,
+        Fail,
+        ClickX,
+        PrimaryButton,
+        SecondaryButton,
     }
     [global::WinRT.WindowsRuntimeType("Photos.Telemetry")]
     [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::Photos.Telemetry.CommandName>))]
@@ -75,6 +82,15 @@ namespace Photos.Telemetry
         LocalSemanticSearch,
         LearnMore,
         FileSave,
+        AddFolder,
+        SaveFile,
+        CopyToOneDrive,
+        MoveToOneDrive,
+        MakeOnlineOnly,
+        MakeAvailableOffline,
+        ShareToOneDrive,
+        FRESlideshow,
+        DialogOpened_VideoEditorStartMenu,
     }
     [global::WinRT.WindowsRuntimeType("Photos.Telemetry")]
     [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::Photos.Telemetry.Command_BasicActions>))]
@@ -186,6 +202,9 @@ namespace Photos.Telemetry
         OutOfSpaceDialog,
         VideoEditorStartMenu,
         SearchBox,
+        FRESlideshow,
+        MediaStrip,
+        VideoEditor,
     }
     [global::WinRT.WindowsRuntimeType("Photos.Telemetry")]
     [System.Runtime.InteropServices.Guid("80093ab0-1c60-5184-94ca-7d67272b43ca")]
@@ -297,6 +316,7 @@ namespace Photos.Telemetry
         void AppSignedInUser(string appSignedInUser);
         bool IsBackgroundLaunched { get; set; }
         global::Photos.Telemetry.ILogger TelemetryLogger { get; }
+        global::Photos.Telemetry.SessionSummary.SessionService SessionService { get; }
     }
     [global::WinRT.WindowsRuntimeType("Photos.Telemetry")]
     [System.Runtime.InteropServices.Guid("f585d0e8-109c-55dd-9207-0fee38f459bd")]
@@ -419,6 +439,7 @@ namespace Photos.Telemetry.Dialogs
     {
         GetClipchamp,
         GetPhotosLegacy,
+        NoAction,
     }
 }
 namespace Photos.Telemetry.Menus
@@ -432,6 +453,7 @@ namespace Photos.Telemetry.Menus
         Flyout,
         SourceStack,
         Search,
+        SortingFiltering,
     }
 }
 namespace Photos.Telemetry.Notifications

@@ -173,8 +173,8 @@ namespace Photos.Telemetry.SessionSummary
         public void ZoomOut() => global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.ZoomOut(_objRef_global__Photos_Telemetry_SessionSummary_IViewerInfo);
         public void ZoomToFit() => global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.ZoomToFit(_objRef_global__Photos_Telemetry_SessionSummary_IViewerInfo);
         public void MaxSelectedMultiViewItems(uint count) => global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.MaxSelectedMultiViewItems(_objRef_global__Photos_Telemetry_SessionSummary_IViewerInfo, count);
-        public void DehydratedMediaViewed(global::Photos.Models.Provider provider, global::Photos.Telemetry.SessionSummary.MediaType mediaType) => global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.DehydratedMediaViewed(_objRef_global__Photos_Telemetry_SessionSummary_IViewerInfo, provider, mediaType);
-        public void HydratedMediaViewed(global::Photos.Models.Provider provider, global::Photos.Telemetry.SessionSummary.MediaType mediaType) => global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.HydratedMediaViewed(_objRef_global__Photos_Telemetry_SessionSummary_IViewerInfo, provider, mediaType);
+        public void DehydratedMediaViewed(global::Photos.Models.Provider provider, global::Photos.Telemetry.MediaType mediaType) => global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.DehydratedMediaViewed(_objRef_global__Photos_Telemetry_SessionSummary_IViewerInfo, provider, mediaType);
+        public void HydratedMediaViewed(global::Photos.Models.Provider provider, global::Photos.Telemetry.MediaType mediaType) => global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.HydratedMediaViewed(_objRef_global__Photos_Telemetry_SessionSummary_IViewerInfo, provider, mediaType);
 
         bool IsOverridableInterface(in global::System.Guid iid)
         {

@@ -27,7 +27,7 @@ namespace Photos.Telemetry.SessionSummary.Views
             }
         }
 
-        public PageViewInfo(global::Photos.Telemetry.SessionSummary.Views.Page currPage, global::Photos.Telemetry.SessionSummary.Views.Page prevPage, uint interactionCount, ulong timeInPrevPageInMs)
+        public PageViewInfo(global::Photos.Telemetry.Page currPage, global::Photos.Telemetry.Page prevPage, uint interactionCount, ulong timeInPrevPageInMs)
         {
             var ____retval = global::ABI.Photos.Telemetry.SessionSummary.Views.PageViewInfo._IPageViewInfoFactoryMethods.CreateInstance(_objRef_global__Photos_Telemetry_SessionSummary_Views_IPageViewInfoFactory, currPage, prevPage, interactionCount, timeInPrevPageInMs);
             try

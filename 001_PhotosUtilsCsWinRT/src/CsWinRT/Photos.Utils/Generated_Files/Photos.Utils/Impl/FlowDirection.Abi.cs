@@ -19,7 +19,7 @@ namespace ABI.Photos.Utils
 {
     internal static class IFlowDirectionMethods
     {
-        // IID not in the sources
+        // IID not in the sources: 8D2BFA4B-F3D7-4720-8334-33275EB87A4F
         public static ref readonly global::System.Guid IID
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

@@ -11,9 +11,9 @@ namespace ABI.Photos.Telemetry
 {
     using global::Photos.Telemetry;
     using System;
-    using System.Runtime.CompilerServices;
-    using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.Marshalling;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
     using WinRT;
 
     [DynamicInterfaceCastableImplementation]
@@ -22,7 +22,7 @@ namespace ABI.Photos.Telemetry
     {
         public static readonly nint AbiToProjectionVftablePtr;
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_SendAppLaunchUIResponsive_0(nint thisPtr)
         {
             try
@@ -38,7 +38,7 @@ namespace ABI.Photos.Telemetry
             return 0;
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_SendAppLaunchVisibleComplete_1(nint thisPtr)
         {
             try
@@ -70,7 +70,7 @@ namespace ABI.Photos.Telemetry
 namespace ABI.Photos.Telemetry
 {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static class ILifecycleTelemetryServiceMethods
+    public static partial class ILifecycleTelemetryServiceMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.Photos.Telemetry.ILifecycleTelemetryService.AbiToProjectionVftablePtr;
     }

@@ -12,9 +12,9 @@ namespace ABI.Photos.Telemetry
     using global::Photos.Telemetry;
     using global::Windows.Foundation.Diagnostics;
     using System;
-    using System.Runtime.CompilerServices;
-    using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.Marshalling;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
     using WinRT;
 
     [DynamicInterfaceCastableImplementation]
@@ -23,7 +23,7 @@ namespace ABI.Photos.Telemetry
     {
         public static readonly nint AbiToProjectionVftablePtr;
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_LogMeasureEvent_0(nint thisPtr, nint eventName, nint fields)
         {
             try
@@ -39,7 +39,7 @@ namespace ABI.Photos.Telemetry
             return 0;
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_LogMeasureEventPII_1(nint thisPtr, nint eventName, nint fields)
         {
             try
@@ -55,7 +55,7 @@ namespace ABI.Photos.Telemetry
             return 0;
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_LogEvent_2(nint thisPtr, nint eventName, nint fields, nint options, global::Windows.Foundation.Diagnostics.LoggingLevel loggingLevel)
         {
             try
@@ -71,7 +71,7 @@ namespace ABI.Photos.Telemetry
             return 0;
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_LogEvent_3(nint thisPtr, nint eventName, nint fields, nint options, global::Windows.Foundation.Diagnostics.LoggingLevel loggingLevel, ulong privacyDataTag)
         {
             try
@@ -115,7 +115,7 @@ namespace ABI.Photos.Telemetry
 namespace ABI.Photos.Telemetry
 {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static class ILoggerMethods
+    public static partial class ILoggerMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.Photos.Telemetry.ILogger.AbiToProjectionVftablePtr;
     }

@@ -12,9 +12,9 @@ namespace ABI.Photos.Telemetry
     using global::Photos.Telemetry;
     using global::Windows.Graphics.Printing;
     using System;
-    using System.Runtime.CompilerServices;
-    using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.Marshalling;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
     using WinRT;
 
     [DynamicInterfaceCastableImplementation]
@@ -23,7 +23,7 @@ namespace ABI.Photos.Telemetry
     {
         public static readonly nint AbiToProjectionVftablePtr;
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_LogRefreshPrintPreviewStart_0(nint thisPtr, global::System.Guid correlationGuid)
         {
             try
@@ -39,7 +39,7 @@ namespace ABI.Photos.Telemetry
             return 0;
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_LogRefreshPrintPreviewEnd_1(nint thisPtr, global::System.Guid correlationGuid)
         {
             try
@@ -55,7 +55,7 @@ namespace ABI.Photos.Telemetry
             return 0;
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_LogPrintPreviewImageStart_2(nint thisPtr, global::System.Guid correlationGuid, ulong* result)
         {
             ulong __result = default;
@@ -73,7 +73,7 @@ namespace ABI.Photos.Telemetry
             return 0;
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_LogPrintPreviewImageEnd_3(nint thisPtr, ulong startTimeInMs, nint message, global::System.Guid correlationGuid)
         {
             try
@@ -89,7 +89,7 @@ namespace ABI.Photos.Telemetry
             return 0;
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_LogPrintDialogClosed_4(nint thisPtr, global::System.Guid correlationGuid, global::Windows.Graphics.Printing.PrintTaskCompletion closeReason, int result)
         {
             try
@@ -105,7 +105,7 @@ namespace ABI.Photos.Telemetry
             return 0;
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_LogPrintDialogClosedWithSelections_5(nint thisPtr, global::System.Guid correlationGuid, global::Windows.Graphics.Printing.PrintTaskCompletion closeReason, nint options, nint photoSize, nint photoScale)
         {
             try
@@ -161,7 +161,7 @@ namespace ABI.Photos.Telemetry
 namespace ABI.Photos.Telemetry
 {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static class IPrintServiceTelemetryMethods
+    public static partial class IPrintServiceTelemetryMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.Photos.Telemetry.IPrintServiceTelemetry.AbiToProjectionVftablePtr;
     }

@@ -10,11 +10,11 @@ using Size = global::Windows.Foundation.Size;
 namespace ABI.Photos.Telemetry
 {
     using global::Photos.Telemetry;
-    using System;
+    using global::System;
     using System.ComponentModel;
-    using System.Runtime.InteropServices.Marshalling;
-    using System.Runtime.CompilerServices;
-    using WinRT;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::System.Runtime.CompilerServices;
+    using global::WinRT;
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct LifecycleTelemetryService

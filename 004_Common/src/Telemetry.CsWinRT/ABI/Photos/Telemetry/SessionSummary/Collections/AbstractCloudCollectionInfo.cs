@@ -6,7 +6,7 @@ using System;
 namespace ABI.Photos.Telemetry.SessionSummary.Collections
 {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public struct AbstractCloudCollectionInfo
+    public partial struct AbstractCloudCollectionInfo
     {
         public static global::WinRT.IObjectReference CreateMarshaler(global::Photos.Telemetry.SessionSummary.Collections.AbstractCloudCollectionInfo obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Photos.Telemetry.SessionSummary.Collections.AbstractCloudCollectionInfo>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.Photos.Telemetry.SessionSummary.Collections.IAbstractCloudCollectionInfoMethods.IID, true) : null;
 

@@ -6,7 +6,7 @@ using System;
 namespace ABI.Photos.Telemetry.SessionSummary.Collections
 {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public struct AbstractCollectionInfo
+    public partial struct AbstractCollectionInfo
     {
         public static global::WinRT.IObjectReference CreateMarshaler(global::Photos.Telemetry.SessionSummary.Collections.AbstractCollectionInfo obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Photos.Telemetry.SessionSummary.Collections.AbstractCollectionInfo>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.Photos.Telemetry.SessionSummary.Collections.IAbstractCollectionInfoMethods.IID, true) : null;
 

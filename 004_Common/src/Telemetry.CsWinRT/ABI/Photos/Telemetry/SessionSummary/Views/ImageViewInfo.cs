@@ -6,7 +6,7 @@ using System;
 namespace ABI.Photos.Telemetry.SessionSummary.Views
 {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public struct ImageViewInfo
+    public partial struct ImageViewInfo
     {
         public static global::WinRT.IObjectReference CreateMarshaler(global::Photos.Telemetry.SessionSummary.Views.ImageViewInfo obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Photos.Telemetry.SessionSummary.Views.ImageViewInfo>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.Photos.Telemetry.SessionSummary.Views.IImageViewInfoMethods.IID, true) : null;
 

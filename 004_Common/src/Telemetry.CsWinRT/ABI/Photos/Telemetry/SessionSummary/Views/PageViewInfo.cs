@@ -6,7 +6,7 @@ using System;
 namespace ABI.Photos.Telemetry.SessionSummary.Views
 {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public struct PageViewInfo
+    public partial struct PageViewInfo
     {
         public static global::WinRT.IObjectReference CreateMarshaler(global::Photos.Telemetry.SessionSummary.Views.PageViewInfo obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Photos.Telemetry.SessionSummary.Views.PageViewInfo>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.Photos.Telemetry.SessionSummary.Views.IPageViewInfoMethods.IID, true) : null;
 

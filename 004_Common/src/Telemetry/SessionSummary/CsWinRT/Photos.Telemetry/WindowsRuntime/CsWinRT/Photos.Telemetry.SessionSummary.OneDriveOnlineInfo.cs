@@ -74,12 +74,12 @@ namespace Photos.Telemetry.SessionSummary
             global::ABI.Photos.Telemetry.SessionSummary.IOneDriveOnlineInfoMethods.MemoriesLinkPressed(_objRef_global__Photos_Telemetry_SessionSummary_IOneDriveOnlineInfo);
         }
 
-        public void OneDriveOnlineSignInButtonPressed(global::Photos.Telemetry.SessionSummary.Page page, global::Photos.Telemetry.SessionSummary.EntryPoint entryPoint)
+        public void OneDriveOnlineSignInButtonPressed(global::Photos.Telemetry.Page page, global::Photos.Telemetry.EntryPoint entryPoint)
         {
             global::ABI.Photos.Telemetry.SessionSummary.IOneDriveOnlineInfoMethods.OneDriveOnlineSignInButtonPressed(_objRef_global__Photos_Telemetry_SessionSummary_IOneDriveOnlineInfo, page, entryPoint);
         }
 
-        public void OneDriveOnlineSignOutButtonPressed(global::Photos.Telemetry.SessionSummary.Page page, global::Photos.Telemetry.SessionSummary.EntryPoint entryPoint)
+        public void OneDriveOnlineSignOutButtonPressed(global::Photos.Telemetry.Page page, global::Photos.Telemetry.EntryPoint entryPoint)
         {
             global::ABI.Photos.Telemetry.SessionSummary.IOneDriveOnlineInfoMethods.OneDriveOnlineSignOutButtonPressed(_objRef_global__Photos_Telemetry_SessionSummary_IOneDriveOnlineInfo, page, entryPoint);
         }

@@ -99,17 +99,17 @@ namespace Photos.Telemetry.SessionSummary
             global::ABI.Photos.Telemetry.SessionSummary.IOneDriveSyncInfoMethods.TotalBytesUploaded(_objRef_global__Photos_Telemetry_SessionSummary_IOneDriveSyncInfo, step);
         }
 
-        public void GetMobileAppReferralLinkPressed(global::Photos.Telemetry.SessionSummary.Page page, global::Photos.Telemetry.SessionSummary.EntryPoint entryPoint)
+        public void GetMobileAppReferralLinkPressed(global::Photos.Telemetry.Page page, global::Photos.Telemetry.EntryPoint entryPoint)
         {
             global::ABI.Photos.Telemetry.SessionSummary.IOneDriveSyncInfoMethods.GetMobileAppReferralLinkPressed(_objRef_global__Photos_Telemetry_SessionSummary_IOneDriveSyncInfo, page, entryPoint);
         }
 
-        public void OneDriveSyncClientSignInButtonPressed(global::Photos.Telemetry.SessionSummary.Page page, global::Photos.Telemetry.SessionSummary.EntryPoint entryPoint)
+        public void OneDriveSyncClientSignInButtonPressed(global::Photos.Telemetry.Page page, global::Photos.Telemetry.EntryPoint entryPoint)
         {
             global::ABI.Photos.Telemetry.SessionSummary.IOneDriveSyncInfoMethods.OneDriveSyncClientSignInButtonPressed(_objRef_global__Photos_Telemetry_SessionSummary_IOneDriveSyncInfo, page, entryPoint);
         }
 
-        public void UpsellLinkPressed(global::Photos.Telemetry.SessionSummary.Page page, global::Photos.Telemetry.SessionSummary.EntryPoint entryPoint)
+        public void UpsellLinkPressed(global::Photos.Telemetry.Page page, global::Photos.Telemetry.EntryPoint entryPoint)
         {
             global::ABI.Photos.Telemetry.SessionSummary.IOneDriveSyncInfoMethods.UpsellLinkPressed(_objRef_global__Photos_Telemetry_SessionSummary_IOneDriveSyncInfo, page, entryPoint);
         }

@@ -1,0 +1,1211 @@
+#pragma warning disable
+
+namespace ABI.Photos.Telemetry.SessionSummary
+{
+    internal static class IViewerInfoMethods
+    {
+        public static ref readonly global::System.Guid IID
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0x3C, 0x51, 0x6E, 0xFF, 0x54, 0xCC, 0xE1, 0x53, 0xA0, 0x8B, 0x23, 0xF3, 0x94, 0x76, 0xC9, 0xE0 };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
+        public static unsafe void AllPhotosPivotOpened(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[6](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void AlwaysViewActualSizeForSmallMedia(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[7](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void AlwaysZoomFitViewForSmallMedia(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[8](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void Back(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[9](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void CastToDevice(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[10](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void CloseWindow(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[11](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void DebugMenu(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[12](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void DeleteCancelled(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[13](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void DeleteConfirmed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[14](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void DeleteItem_OneDrive(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[15](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void DeleteItem(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[16](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void DeselectItem(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[17](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void DownloadExtensions(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[18](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void Edit(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[19](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void EditFlyoutOpen(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[20](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void EditInDesigner(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[21](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void EnterFullScreenMode(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[22](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void EscapeKeyPressed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[23](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void ExitFullScreenMode(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[24](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void ExitZoom(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[25](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void Favorite(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[26](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void FavoritesPivotOpened(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[27](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void FileInfoClosed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[28](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void FileInfoOpened(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[29](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void Filmstrip(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[30](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void FilmstripDisplayed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[31](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void FilmstripItemTapped(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[32](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void Fullscreen(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[33](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void ImageFailed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[34](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void ImageNewest(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[35](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void ImageOpenedOneUp(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[36](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void ImageReady(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[37](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void ImageViewed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[38](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void LaunchDesignerEditor(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[39](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void LaunchExtension(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[40](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void LaunchStore(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[41](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void NextItem(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[42](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void NotMediaFailed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[43](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void NotMediaNewest(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[44](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void NotMediaViewed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[45](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void OneDriveImageFailed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[46](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void OneDriveNotMediaFailed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[47](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void OneDriveRichMediaFailed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[48](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void OneDriveVideoFailed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[49](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void OpenWith(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[50](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void OverflowMenuClosed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[51](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void OverflowMenuOpened(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[52](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void PanDown(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[53](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void PanLeft(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[54](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void PanRight(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[55](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void PanUp(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[56](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void PreviousItem(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[57](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void Print(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[58](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void Repeat(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[59](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void Resize(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[60](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void ResizeImageCompleted(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[61](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void ResizeImageFailed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[62](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void RichMediaFailed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[63](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void RichMediaReady(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[64](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void Rotate(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[65](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SaveAs(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[66](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SavePhotosFromVideo(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[67](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SelectItem(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[68](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SendFeedback(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[69](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SetAsAppTile(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[70](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SetAsBackground(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[71](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SetAsLockScreen(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[72](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SettingsOpened(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[73](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SidecarSubtitlesPickerOpen(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[74](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SidecarSubtitlesSelected(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[75](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void Slideshow(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[76](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SnapLeftTrimToPlayhead(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[77](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void SnapRightTrimToPlayhead(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[78](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void ToggleContextMenu(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[79](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void ToggleFilmstrip(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[80](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void Unfavorite(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[81](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void VideoEditorCancel(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[82](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void VideoEditorSave(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[83](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void VideoEditorSaveAsCopy(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[84](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void VideoFailed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[85](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void VideoNewest(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[86](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void VideoPlayPause(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[87](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void VideoReady(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[88](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void VideoRepeatToggleOff(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[89](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void VideoRepeatToggleOn(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[90](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void VideoSaveAsFrame(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[91](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void VideoSkipBackward(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[92](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void VideoSkipForward(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[93](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void VideoTrim(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[94](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void VideoViewed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[95](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void ViewActualSize(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[96](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void ZoomActualSize(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[97](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void ZoomFitView(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[98](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void ZoomIn(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[99](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void ZoomOut(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[100](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void ZoomToFit(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[101](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void MaxSelectedMultiViewItems(global::WinRT.IObjectReference _obj, uint count)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, uint, int>**)ThisPtr)[102](ThisPtr, count));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void DehydratedMediaViewed(global::WinRT.IObjectReference _obj, global::Photos.Models.Provider provider, global::Photos.Telemetry.MediaType mediaType)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Photos.Models.Provider, global::Photos.Telemetry.MediaType, int>**)ThisPtr)[103](ThisPtr, provider, mediaType));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void HydratedMediaViewed(global::WinRT.IObjectReference _obj, global::Photos.Models.Provider provider, global::Photos.Telemetry.MediaType mediaType)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Photos.Models.Provider, global::Photos.Telemetry.MediaType, int>**)ThisPtr)[104](ThisPtr, provider, mediaType));
+            global::System.GC.KeepAlive(_obj);
+        }
+    }
+
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+    [global::System.Runtime.InteropServices.Guid("FF6E513C-CC54-53E1-A08B-23F39476C9E0")]
+    internal interface IViewerInfo : global::Photos.Telemetry.SessionSummary.IViewerInfo
+    {
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.AllPhotosPivotOpened()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.AllPhotosPivotOpened(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.AlwaysViewActualSizeForSmallMedia()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.AlwaysViewActualSizeForSmallMedia(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.AlwaysZoomFitViewForSmallMedia()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.AlwaysZoomFitViewForSmallMedia(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.Back()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.Back(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.CastToDevice()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.CastToDevice(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.CloseWindow()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.CloseWindow(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.DebugMenu()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.DebugMenu(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.DeleteCancelled()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.DeleteCancelled(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.DeleteConfirmed()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.DeleteConfirmed(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.DeleteItem_OneDrive()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.DeleteItem_OneDrive(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.DeleteItem()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.DeleteItem(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.DeselectItem()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.DeselectItem(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.DownloadExtensions()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.DownloadExtensions(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.Edit()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.Edit(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.EditFlyoutOpen()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.EditFlyoutOpen(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.EditInDesigner()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.EditInDesigner(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.EnterFullScreenMode()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.EnterFullScreenMode(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.EscapeKeyPressed()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.EscapeKeyPressed(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.ExitFullScreenMode()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.ExitFullScreenMode(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.ExitZoom()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.ExitZoom(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.Favorite()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.Favorite(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.FavoritesPivotOpened()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.FavoritesPivotOpened(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.FileInfoClosed()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.FileInfoClosed(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.FileInfoOpened()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.FileInfoOpened(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.Filmstrip()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.Filmstrip(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.FilmstripDisplayed()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.FilmstripDisplayed(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.FilmstripItemTapped()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.FilmstripItemTapped(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.Fullscreen()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.Fullscreen(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.ImageFailed()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.ImageFailed(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.ImageNewest()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.ImageNewest(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.ImageOpenedOneUp()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.ImageOpenedOneUp(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.ImageReady()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.ImageReady(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.ImageViewed()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.ImageViewed(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.LaunchDesignerEditor()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.LaunchDesignerEditor(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.LaunchExtension()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.LaunchExtension(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.LaunchStore()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.LaunchStore(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.NextItem()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.NextItem(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.NotMediaFailed()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.NotMediaFailed(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.NotMediaNewest()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.NotMediaNewest(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.NotMediaViewed()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.NotMediaViewed(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.OneDriveImageFailed()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.OneDriveImageFailed(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.OneDriveNotMediaFailed()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.OneDriveNotMediaFailed(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.OneDriveRichMediaFailed()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.OneDriveRichMediaFailed(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.OneDriveVideoFailed()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.OneDriveVideoFailed(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.OpenWith()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.OpenWith(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.OverflowMenuClosed()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.OverflowMenuClosed(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.OverflowMenuOpened()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.OverflowMenuOpened(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.PanDown()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.PanDown(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.PanLeft()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.PanLeft(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.PanRight()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.PanRight(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.PanUp()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.PanUp(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.PreviousItem()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.PreviousItem(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.Print()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.Print(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.Repeat()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.Repeat(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.Resize()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.Resize(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.ResizeImageCompleted()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.ResizeImageCompleted(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.ResizeImageFailed()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.ResizeImageFailed(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.RichMediaFailed()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.RichMediaFailed(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.RichMediaReady()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.RichMediaReady(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.Rotate()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.Rotate(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.SaveAs()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.SaveAs(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.SavePhotosFromVideo()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.SavePhotosFromVideo(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.SelectItem()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.SelectItem(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.SendFeedback()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.SendFeedback(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.SetAsAppTile()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.SetAsAppTile(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.SetAsBackground()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.SetAsBackground(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.SetAsLockScreen()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.SetAsLockScreen(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.SettingsOpened()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.SettingsOpened(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.SidecarSubtitlesPickerOpen()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.SidecarSubtitlesPickerOpen(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.SidecarSubtitlesSelected()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.SidecarSubtitlesSelected(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.Slideshow()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.Slideshow(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.SnapLeftTrimToPlayhead()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.SnapLeftTrimToPlayhead(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.SnapRightTrimToPlayhead()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.SnapRightTrimToPlayhead(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.ToggleContextMenu()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.ToggleContextMenu(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.ToggleFilmstrip()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.ToggleFilmstrip(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.Unfavorite()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.Unfavorite(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.VideoEditorCancel()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.VideoEditorCancel(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.VideoEditorSave()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.VideoEditorSave(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.VideoEditorSaveAsCopy()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.VideoEditorSaveAsCopy(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.VideoFailed()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.VideoFailed(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.VideoNewest()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.VideoNewest(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.VideoPlayPause()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.VideoPlayPause(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.VideoReady()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.VideoReady(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.VideoRepeatToggleOff()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.VideoRepeatToggleOff(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.VideoRepeatToggleOn()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.VideoRepeatToggleOn(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.VideoSaveAsFrame()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.VideoSaveAsFrame(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.VideoSkipBackward()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.VideoSkipBackward(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.VideoSkipForward()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.VideoSkipForward(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.VideoTrim()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.VideoTrim(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.VideoViewed()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.VideoViewed(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.ViewActualSize()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.ViewActualSize(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.ZoomActualSize()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.ZoomActualSize(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.ZoomFitView()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.ZoomFitView(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.ZoomIn()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.ZoomIn(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.ZoomOut()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.ZoomOut(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.ZoomToFit()
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.ZoomToFit(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle));
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.MaxSelectedMultiViewItems(uint count)
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.MaxSelectedMultiViewItems(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle), count);
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.DehydratedMediaViewed(global::Photos.Models.Provider provider, global::Photos.Telemetry.MediaType mediaType)
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.DehydratedMediaViewed(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle), provider, mediaType);
+        }
+
+        void global::Photos.Telemetry.SessionSummary.IViewerInfo.HydratedMediaViewed(global::Photos.Models.Provider provider, global::Photos.Telemetry.MediaType mediaType)
+        {
+            global::ABI.Photos.Telemetry.SessionSummary.IViewerInfoMethods.HydratedMediaViewed(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IViewerInfo).TypeHandle), provider, mediaType);
+        }
+    }
+}
+#pragma warning restore
