@@ -39,7 +39,7 @@ public sealed class Launcher
                 launcher.LaunchOneDriveAsync(galleryAction, deferFREToNextAppStart);
                 break;
             case GalleryType.None:
-            case GalleryType.All:
+            case GalleryType.AllPhotos:
             case GalleryType.Favorites:
                 var parameter = new GalleryPageParameter(galleryType, 0, false, previousPageIsGallery: true, galleryAction);
                 launcher.LaunchCollectionAsync(parameter, deferFREToNextAppStart);

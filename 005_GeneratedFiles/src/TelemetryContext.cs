@@ -7,7 +7,7 @@ namespace Photos.App.Collection
 {
     [JsonSourceGenerationOptions(WriteIndented = true)]
     [JsonSerializable(typeof(Dictionary<string, int>))]
-    [JsonSerializable(typeof(List<ITelemetryModels.Recommendation>))]
+    [JsonSerializable(typeof(List<PhotosManager.Interfaces.ITelemetryModels.Recommendation>))]
     internal partial class TelemetryJsonSourceGenerationContext : JsonSerializerContext
     {
     }

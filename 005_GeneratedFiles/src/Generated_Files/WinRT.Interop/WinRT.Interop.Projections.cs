@@ -67,6 +67,15 @@ namespace ABI.Photos.App.Collection
                 return ExceptionHelpers.GetHRForException(__exception__);
             }
         }
+        static unsafe ILauncherClass()
+        {
+            AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(ILauncherClass), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::Photos.Models.GalleryType, global::Photos.Models.GalleryAction, byte, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_Launch_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_LaunchImportForDeviceAsync_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_LaunchImportForMediaContentAsync_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_EnsureServicesAreConfigured_3;
+        }
         public static readonly IntPtr AbiToProjectionVftablePtr;
     }
 
@@ -92,11 +101,18 @@ namespace ABI.Photos.App.Collection
                 return ExceptionHelpers.GetHRForException(__exception__);
             }
         }
+        static unsafe ILauncherStatic()
+        {
+            AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(ILauncherStatic), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetXamlMetadataProvider_0;
+        }
         public static readonly IntPtr AbiToProjectionVftablePtr;
     }
 
     public static unsafe class ILauncherDummyClassMethods
     {
+        public static ref readonly global::System.Guid IID => ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference<byte>([0x7D, 0xF4, 0x6B, 0x2C, 0x93, 0x90, 0x52, 0x5D, 0x9D, 0xD9, 0x11, 0xF9, 0xA4, 0xBD, 0x11, 0xD4]));
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.Photos.App.Collection.ILauncherDummyClass.AbiToProjectionVftablePtr;
     }
     [Guid("2C6BF47D-9093-5D52-9DD9-11F9A4BD11D4")]

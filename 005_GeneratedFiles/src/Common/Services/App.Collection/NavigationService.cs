@@ -181,7 +181,7 @@ internal class NavigationService : INavigationService
     /// <param name="pageParameter">Page parameter passed to the page.</param>
     private void InvokeNavigated(Page page, Type pageType, object? pageParameter)
     {
-        var galleryType = (pageParameter as IGalleryPageParameter)?.GalleryType ?? Models.GalleryType.All;
+        var galleryType = (pageParameter as IGalleryPageParameter)?.GalleryType ?? Models.GalleryType.AllPhotos;
         CurrentPageNavigationInfo = new PageNavigationInfo()
         {
             Page = page,

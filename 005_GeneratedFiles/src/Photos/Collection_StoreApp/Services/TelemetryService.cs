@@ -224,7 +224,7 @@ namespace Photos.App.Collection.Services
                 popups.Values.Any(account => account),
                 Convert.ToUInt32(popups.Count),
                 ApplicationSettings.MouseWheelControl == MouseWheelControlEnum.Zoom,
-                ApplicationSettings.SmallMediaDefaultZoom == SmallMediaDefaultZoom.Fit,
+                ApplicationSettings.SmallMediaDefaultZoom == SmallMediaDefaultZoom.AlwaysFitView,
                 ApplicationSettings.IsOneDriveQuotaViewExpanded,
                 ApplicationSettings.IsGeolocationConsentEnabled,
                 ApplicationSettings.IsImageCategorizationConsentEnabled);
@@ -238,7 +238,7 @@ namespace Photos.App.Collection.Services
             telemetrySettingsInfo.IsPhotosLegacyInstalled(_photosPackageManager.CheckIfPackageIsInstalled(PhotosPackageType.PhotosLegacy));
             telemetrySettingsInfo.IsGeolocationConsentEnabled(ApplicationSettings.IsGeolocationConsentEnabled);
             telemetrySettingsInfo.IsImageCategorizationConsentEnabled(ApplicationSettings.IsImageCategorizationConsentEnabled);
-            telemetrySettingsInfo.IsZoomFitViewEnabled(ApplicationSettings.SmallMediaDefaultZoom == SmallMediaDefaultZoom.Fit);
+            telemetrySettingsInfo.IsZoomFitViewEnabled(ApplicationSettings.SmallMediaDefaultZoom == SmallMediaDefaultZoom.AlwaysFitView);
             telemetrySettingsInfo.ShowGalleryTileAttributes(ApplicationSettings.IsGalleryAttributionEnabled);
             telemetrySettingsInfo.ShowFolderAndSubfoldersContent(ApplicationSettings.IsShowFolderAndSubfoldersContentEnabled);
             telemetrySettingsInfo.ShowICloudPhotos(ApplicationSettings.IsICloudPhotosEnabled);

@@ -1,0 +1,6 @@
+namespace PhotosManager.Interfaces.ITelemetryModels;
+
+/// <summary>
+/// A OneDrive memories recommendation shown to the user.
+/// </summary>
+public sealed record Recommendation(string RecommendationType);

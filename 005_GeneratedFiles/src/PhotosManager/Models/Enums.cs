@@ -1,0 +1,24 @@
+namespace PhotosManager.Models;
+
+public enum SelectionEventType
+{
+    Single,
+    Range,
+    All,
+}
+
+public enum PicturesLibraryResult
+{
+    Success,
+    AccessDenied,
+    ScanLibraryTimeout,
+}
+
+public enum FileTransferAction
+{
+    CopyToOneDrive,
+    MoveToOneDrive,
+    MakeOnlineOnly,
+    MakeAvailableOffline,
+    ShareToOneDrive,
+}

@@ -1,0 +1,27 @@
+using System.Threading.Tasks;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Navigation;
+using PhotosManager.Extensions;
+using PhotosManager.Interfaces;
+
+namespace PhotosManager.Views.Pages;
+
+/// <summary>
+/// The gallery page: shows the gallery that its parameter names.
+/// </summary>
+public sealed partial class UnifiedGalleryPage : Page
+{
+    protected override void OnNavigatedTo(NavigationEventArgs e)
+    {
+        if (e.Parameter is IGalleryPageParameter galleryPageParameter)
+        {
+            _ = UpdateGalleryAsync(galleryPageParameter);
+        }
+    }
+
+    public Task UpdateGalleryAsync(IGalleryPageParameter galleryPageParameter)
+    {
+        Content = new TextBlock { Text = galleryPageParameter.GetGalleryPageNameForTelemetry() };
+        return Task.CompletedTask;
+    }
+}
