@@ -14,6 +14,17 @@ namespace ABI.Photos.Telemetry
     interface IAIServiceTelemetry : global::Photos.Telemetry.IAIServiceTelemetry
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IAIServiceTelemetry()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IAIServiceTelemetry), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_LogAIModelPreloadStartEvent_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, ulong, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_LogAIModelPreloadCompleteEvent_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_LogAIModelDownloadStartEvent_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint, ulong, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_LogAIModelDownloadCompleteEvent_3;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, ulong, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_LogAIModelDownloadFailedEvent_4;
+            ((delegate* unmanaged[Stdcall]<nint, @ABI.System.Exception, nint, nint, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_LogAIServiceErrorEvent_5;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_LogAIModelPreloadStartEvent_0(nint thisPtr, nint __modelName)
         {

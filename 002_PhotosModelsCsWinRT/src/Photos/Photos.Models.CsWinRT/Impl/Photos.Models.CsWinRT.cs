@@ -13,6 +13,17 @@ namespace ABI.Photos.Models
     internal interface IApplicationDataStoreContainer : global::Photos.Models.IApplicationDataStoreContainer
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IApplicationDataStoreContainer()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IApplicationDataStoreContainer), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetValue_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_SetValue_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_GetAllValues_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint, byte*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_KeyExists_3;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_Clear_4;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_ChildContainer_5;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetValue_0(nint thisPtr, nint k, nint* result)
@@ -158,6 +169,15 @@ namespace ABI.Photos.Models
     internal interface IMemoryBuffer : global::Photos.Models.IMemoryBuffer
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IMemoryBuffer()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IMemoryBuffer), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_IsValid_0;
+            ((delegate* unmanaged[Stdcall]<nint, ulong*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Get_1;
+            ((delegate* unmanaged[Stdcall]<nint, uint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_Size_2;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_Dispose_3;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_Dispose_3(nint thisPtr)
@@ -284,6 +304,14 @@ namespace ABI.Photos.Models
     internal interface ITitleBar : global::Photos.Models.ITitleBar
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe ITitleBar()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ITitleBar), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_InteractiveElements_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_ContentElement_1;
+            ((delegate* unmanaged[Stdcall]<nint, double, double, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_UpdateSystemPadding_2;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_UpdateSystemPadding_2(nint thisPtr, double leftInset, double rightInset)

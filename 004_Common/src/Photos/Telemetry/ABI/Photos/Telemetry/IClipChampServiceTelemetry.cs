@@ -21,6 +21,12 @@ namespace ABI.Photos.Telemetry
     internal interface IClipChampServiceTelemetry : global::Photos.Telemetry.IClipChampServiceTelemetry
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IClipChampServiceTelemetry()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IClipChampServiceTelemetry), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_RecordClipChampInstalledStatus_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_RecordClipChampInstalledStatus_0(nint thisPtr, byte installed)

@@ -21,6 +21,13 @@ namespace ABI.Photos.Telemetry
     internal interface ILifecycleTelemetryService : global::Photos.Telemetry.ILifecycleTelemetryService
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe ILifecycleTelemetryService()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ILifecycleTelemetryService), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_SendAppLaunchUIResponsive_0;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_SendAppLaunchVisibleComplete_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_SendAppLaunchUIResponsive_0(nint thisPtr)

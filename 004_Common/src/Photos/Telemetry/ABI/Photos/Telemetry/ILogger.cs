@@ -22,6 +22,15 @@ namespace ABI.Photos.Telemetry
     internal interface ILogger : global::Photos.Telemetry.ILogger
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe ILogger()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ILogger), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_LogMeasureEvent_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_LogMeasureEventPII_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint, global::Windows.Foundation.Diagnostics.LoggingLevel, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_LogEvent_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint, global::Windows.Foundation.Diagnostics.LoggingLevel, ulong, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_LogEvent_3;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_LogMeasureEvent_0(nint thisPtr, nint eventName, nint fields)

@@ -22,6 +22,17 @@ namespace ABI.Photos.Telemetry
     internal interface IPrintServiceTelemetry : global::Photos.Telemetry.IPrintServiceTelemetry
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IPrintServiceTelemetry()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPrintServiceTelemetry), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Guid, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_LogRefreshPrintPreviewStart_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Guid, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_LogRefreshPrintPreviewEnd_1;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Guid, ulong*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_LogPrintPreviewImageStart_2;
+            ((delegate* unmanaged[Stdcall]<nint, ulong, nint, global::System.Guid, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_LogPrintPreviewImageEnd_3;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Guid, global::Windows.Graphics.Printing.PrintTaskCompletion, int, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_LogPrintDialogClosed_4;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Guid, global::Windows.Graphics.Printing.PrintTaskCompletion, nint, nint, nint, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_LogPrintDialogClosedWithSelections_5;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_LogRefreshPrintPreviewStart_0(nint thisPtr, global::System.Guid correlationGuid)

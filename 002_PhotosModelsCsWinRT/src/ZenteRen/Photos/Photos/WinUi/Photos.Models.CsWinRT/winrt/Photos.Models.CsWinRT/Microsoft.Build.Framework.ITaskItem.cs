@@ -10,6 +10,42 @@ namespace ABI.Photos.Models
     internal interface IViewerApplicationSettings : global::Photos.Models.IViewerApplicationSettings, global::System.ComponentModel.INotifyPropertyChanged
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IViewerApplicationSettings()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IViewerApplicationSettings), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 31);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.UI.Xaml.ElementTheme*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Theme_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.UI.Xaml.ElementTheme, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Theme_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_IApplicationDataStore_2;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_SuppressDeleteDialogSetting_3;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_put_SuppressDeleteDialogSetting_4;
+            ((delegate* unmanaged[Stdcall]<nint, global::Photos.Models.SmallMediaDefaultZoom*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_get_SmallMediaDefaultZoom_5;
+            ((delegate* unmanaged[Stdcall]<nint, global::Photos.Models.SmallMediaDefaultZoom, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_put_SmallMediaDefaultZoom_6;
+            ((delegate* unmanaged[Stdcall]<nint, global::Photos.Models.MouseWheelControlEnum*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_get_MouseWheelControl_7;
+            ((delegate* unmanaged[Stdcall]<nint, global::Photos.Models.MouseWheelControlEnum, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_put_MouseWheelControl_8;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_get_IsVideoMutedOnStartUp_9;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_put_IsVideoMutedOnStartUp_10;
+            ((delegate* unmanaged[Stdcall]<nint, long*, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_get_OneDrivePromoLastShown_11;
+            ((delegate* unmanaged[Stdcall]<nint, long, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_put_OneDrivePromoLastShown_12;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_get_HasCTAConsent_13;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_put_HasCTAConsent_14;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_get_ShouldReshowCTAConsent_15;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_put_ShouldReshowCTAConsent_16;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_get_HasKRConsent_17;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[24] = &Do_Abi_put_HasKRConsent_18;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[25] = &Do_Abi_get_IsOnWin11Ge_19;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[26] = &Do_Abi_get_IsFirstRun_20;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[27] = &Do_Abi_get_IsBackgroundProcessEnabled_21;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[28] = &Do_Abi_put_IsBackgroundProcessEnabled_22;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[29] = &Do_Abi_get_HasConsentedToUseMSAForStylizer_23;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[30] = &Do_Abi_put_HasConsentedToUseMSAForStylizer_24;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[31] = &Do_Abi_get_HasConsentedToUseMSAForMoodboard_25;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[32] = &Do_Abi_put_HasConsentedToUseMSAForMoodboard_26;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[33] = &Do_Abi_get_IsEditHVCStylizerPivotTeachingTipDismissed_27;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[34] = &Do_Abi_put_IsEditHVCStylizerPivotTeachingTipDismissed_28;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[35] = &Do_Abi_get_HasUserSetAppTile_29;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[36] = &Do_Abi_put_HasUserSetAppTile_30;
+        }
 
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
