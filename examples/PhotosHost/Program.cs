@@ -1,4 +1,4 @@
-// Stands in for the Photos app shell (native, not in this repository): it activates the collection component's
+// Stands in for the Photos app shell (not in this repository): it activates the collection component's
 // Launcher through WinRT, hands it the app's services and runs the launch named on the command line.
 // Each service prints what it is asked; on Linux the run stops where the shell would create a window.
 using System.Reflection;

@@ -17,6 +17,7 @@ internal sealed class CollectionLauncher : ICollectionLauncher
 {
     private readonly IWindowCoordinator _windowCoordinator;
     private readonly INavigationService _navigationService;
+    private Frame? _collectionFrame;
 
     public CollectionLauncher(IWindowCoordinator windowCoordinator, INavigationService navigationService)
     {
@@ -32,28 +33,41 @@ internal sealed class CollectionLauncher : ICollectionLauncher
 
     public async Task LaunchCollectionAsync(GalleryPageParameter parameter, bool deferFREToNextAppStart)
     {
-        ShowGallery(await _windowCoordinator.OpenCollectionWindowAsync(WindowActivationKind.Collection), parameter);
+        var view = await _windowCoordinator.OpenCollectionWindowAsync(WindowActivationKind.Collection);
+        view?.DispatcherQueue.TryEnqueue(() =>
+        {
+            // A window that already shows the component's Frame keeps it: NavigateTo updates the page it shows.
+            if (_collectionFrame is null || view.Window.Content != _collectionFrame)
+            {
+                _collectionFrame = new Frame();
+                view.Window.Content = _collectionFrame;
+                WindowService.AppWindow = view.Window;
+                _navigationService.SetFrame(_collectionFrame);
+            }
+
+            _navigationService.NavigateTo(typeof(UnifiedGalleryPage), parameter);
+            view.Window.Activate();
+        });
     }
 
     public async Task LaunchImportForDeviceAsync(string deviceInformationId)
     {
-        ShowGallery(await _windowCoordinator.OpenImportPromptWindowAsync(WindowActivationKind.AppLaunch), new ImportGalleryPageParameter(deviceInformationId, null));
+        ShowImportGallery(await _windowCoordinator.OpenImportPromptWindowAsync(WindowActivationKind.AppLaunch), new ImportGalleryPageParameter(deviceInformationId, null));
     }
 
     public async Task LaunchImportForMediaContentAsync(string driveId)
     {
-        ShowGallery(await _windowCoordinator.OpenImportPromptWindowAsync(WindowActivationKind.AppLaunch), new ImportGalleryPageParameter(null, driveId));
+        ShowImportGallery(await _windowCoordinator.OpenImportPromptWindowAsync(WindowActivationKind.AppLaunch), new ImportGalleryPageParameter(null, driveId));
     }
 
-    private void ShowGallery(CoreApplicationView? view, GalleryPageParameter parameter)
+    // The import prompt is a window of its own: its Frame is navigated directly, not through the collection window's NavigationService.
+    private static void ShowImportGallery(CoreApplicationView? view, ImportGalleryPageParameter parameter)
     {
         view?.DispatcherQueue.TryEnqueue(() =>
         {
             var frame = new Frame();
             view.Window.Content = frame;
-            WindowService.AppWindow = view.Window;
-            _navigationService.SetFrame(frame);
-            _navigationService.NavigateTo(typeof(UnifiedGalleryPage), parameter);
+            frame.Navigate(typeof(UnifiedGalleryPage), parameter);
             view.Window.Activate();
         });
     }

@@ -3,6 +3,7 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Navigation;
 using PhotosManager.Extensions;
 using PhotosManager.Interfaces;
+using PhotosManager.Models;
 
 namespace PhotosManager.Views.Pages;
 
@@ -21,7 +22,8 @@ public sealed partial class UnifiedGalleryPage : Page
 
     public Task UpdateGalleryAsync(IGalleryPageParameter galleryPageParameter)
     {
-        Content = new TextBlock { Text = galleryPageParameter.GetGalleryPageNameForTelemetry() };
+        var name = galleryPageParameter.GetGalleryPageNameForTelemetry();
+        Content = new TextBlock { Text = galleryPageParameter is ImportGalleryPageParameter import ? $"{name}: {import.DeviceInformationId ?? import.DriveId}" : name };
         return Task.CompletedTask;
     }
 }
