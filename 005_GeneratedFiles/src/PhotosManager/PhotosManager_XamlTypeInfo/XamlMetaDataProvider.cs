@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Microsoft.UI.Xaml.Markup;
 using PhotosManager.Views.Pages;
 
@@ -13,9 +14,12 @@ namespace PhotosManager.PhotosManager_XamlTypeInfo
     {
         private static readonly XamlUserType UnifiedGalleryPageType = new(typeof(UnifiedGalleryPage), () => new UnifiedGalleryPage());
 
-        public IXamlType GetXamlType(Type type) => type == UnifiedGalleryPageType.UnderlyingType ? UnifiedGalleryPageType : null!;
+        // The XAML type information of the libraries the component references, which the compiler asks for what it doesn't know itself.
+        private static readonly IXamlMetadataProvider[] OtherProviders = [new Photos.Controls.Timeline.Photos_Controls_Timeline_XamlTypeInfo.XamlMetaDataProvider()];
 
-        public IXamlType GetXamlType(string fullName) => fullName == UnifiedGalleryPageType.FullName ? UnifiedGalleryPageType : null!;
+        public IXamlType GetXamlType(Type type) => type == UnifiedGalleryPageType.UnderlyingType ? UnifiedGalleryPageType : OtherProviders.Select(provider => provider.GetXamlType(type)).FirstOrDefault(xamlType => xamlType is not null)!;
+
+        public IXamlType GetXamlType(string fullName) => fullName == UnifiedGalleryPageType.FullName ? UnifiedGalleryPageType : OtherProviders.Select(provider => provider.GetXamlType(fullName)).FirstOrDefault(xamlType => xamlType is not null)!;
 
         public XmlnsDefinition[] GetXmlnsDefinitions() => [];
     }
