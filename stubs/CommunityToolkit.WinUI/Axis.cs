@@ -3,7 +3,5 @@ namespace CommunityToolkit.WinUI.Animations;
 
 public enum Axis
 {
-    X,
-    Y,
-    Z
+    Y
 }

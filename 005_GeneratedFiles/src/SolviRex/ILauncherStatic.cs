@@ -12,9 +12,4 @@ public static class ILauncherStaticMethods
             return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
         }
     }
-
-    /// <summary>
-    /// Gets the local <c>ABI.Photos.App.Collection.ILauncherStatic</c> vtable to use.
-    /// </summary>
-    public static nint AbiToProjectionVftablePtr => ILauncherStatic.AbiToProjectionVftablePtr;
 }

@@ -91,45 +91,6 @@ namespace ABI.Photos.Telemetry.SessionSummary
     [global::System.Runtime.InteropServices.Guid("BABAE04C-D0E8-5937-9A38-0248F7030395")]
     internal interface IAppLaunchInfo : global::Photos.Telemetry.SessionSummary.IAppLaunchInfo
     {
-        void global::Photos.Telemetry.SessionSummary.IAppLaunchInfo.TimeSinceAppStartMs(ulong timeSinceAppStartMs)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.IAppLaunchInfoMethods.TimeSinceAppStartMs(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IAppLaunchInfo).TypeHandle), timeSinceAppStartMs);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.IAppLaunchInfo.ActivationKind(global::Windows.ApplicationModel.Activation.ActivationKind activationKind)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.IAppLaunchInfoMethods.ActivationKind(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IAppLaunchInfo).TypeHandle), activationKind);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.IAppLaunchInfo.ApplicationExecutionState(global::Windows.ApplicationModel.Activation.ApplicationExecutionState applicationExecutionState)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.IAppLaunchInfoMethods.ApplicationExecutionState(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IAppLaunchInfo).TypeHandle), applicationExecutionState);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.IAppLaunchInfo.CallingAppName(string callingAppName)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.IAppLaunchInfoMethods.CallingAppName(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IAppLaunchInfo).TypeHandle), callingAppName);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.IAppLaunchInfo.CallingAppCorrelationVector(string callingAppCorrelationVector)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.IAppLaunchInfoMethods.CallingAppCorrelationVector(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IAppLaunchInfo).TypeHandle), callingAppCorrelationVector);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.IAppLaunchInfo.FileExtension(string fileExtension)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.IAppLaunchInfoMethods.FileExtension(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IAppLaunchInfo).TypeHandle), fileExtension);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.IAppLaunchInfo.ProtocolUriScheme(string protocolUriScheme)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.IAppLaunchInfoMethods.ProtocolUriScheme(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IAppLaunchInfo).TypeHandle), protocolUriScheme);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.IAppLaunchInfo.IsBackgroundLaunched(bool isBackgroundLaunched)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.IAppLaunchInfoMethods.IsBackgroundLaunched(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IAppLaunchInfo).TypeHandle), isBackgroundLaunched);
-        }
     }
 }
 #pragma warning restore

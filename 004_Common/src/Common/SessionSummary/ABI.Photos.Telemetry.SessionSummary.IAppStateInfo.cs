@@ -103,40 +103,6 @@ namespace ABI.Photos.Telemetry.SessionSummary
     [global::System.Runtime.InteropServices.Guid("65061DD9-80E2-56D6-9690-766582456E80")]
     internal interface IAppStateInfo : global::Photos.Telemetry.SessionSummary.IAppStateInfo
     {
-        void global::Photos.Telemetry.SessionSummary.IAppStateInfo.ExperimentationTimestamp(long experimentationTimestamp)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.IAppStateInfoMethods.ExperimentationTimestamp(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IAppStateInfo).TypeHandle), experimentationTimestamp);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.IAppStateInfo.ExperimentationVersion(long experimentationVersion)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.IAppStateInfoMethods.ExperimentationVersion(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IAppStateInfo).TypeHandle), experimentationVersion);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.IAppStateInfo.ExperimentationImpressionId(string experimentationImpressionId)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.IAppStateInfoMethods.ExperimentationImpressionId(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IAppStateInfo).TypeHandle), experimentationImpressionId);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.IAppStateInfo.ExperimentationFilters(global::System.Collections.Generic.IReadOnlyDictionary<string, string> experimentationFilters)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.IAppStateInfoMethods.ExperimentationFilters(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IAppStateInfo).TypeHandle), experimentationFilters);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.IAppStateInfo.ExperimentationFlights(global::System.Collections.Generic.IReadOnlyList<string> experimentationFlights)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.IAppStateInfoMethods.ExperimentationFlights(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IAppStateInfo).TypeHandle), experimentationFlights);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.IAppStateInfo.ExperimentationCtacRing(string ctacRing)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.IAppStateInfoMethods.ExperimentationCtacRing(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IAppStateInfo).TypeHandle), ctacRing);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.IAppStateInfo.InstalledOptionalPackages(global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Package> installedOptionalPackages)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.IAppStateInfoMethods.InstalledOptionalPackages(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IAppStateInfo).TypeHandle), installedOptionalPackages);
-        }
     }
 }
 #pragma warning restore

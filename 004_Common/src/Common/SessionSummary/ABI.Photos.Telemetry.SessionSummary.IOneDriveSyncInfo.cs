@@ -89,55 +89,6 @@ namespace ABI.Photos.Telemetry.SessionSummary
     [global::System.Runtime.InteropServices.Guid("F3F7C990-CD8D-5AE2-9570-403760C77E36")]
     internal interface IOneDriveSyncInfo : global::Photos.Telemetry.SessionSummary.IOneDriveSyncInfo
     {
-        void global::Photos.Telemetry.SessionSummary.IOneDriveSyncInfo.ActivityCenterClosed()
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.IOneDriveSyncInfoMethods.ActivityCenterClosed(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IOneDriveSyncInfo).TypeHandle));
-        }
-
-        void global::Photos.Telemetry.SessionSummary.IOneDriveSyncInfo.ActivityCenterOpened()
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.IOneDriveSyncInfoMethods.ActivityCenterOpened(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IOneDriveSyncInfo).TypeHandle));
-        }
-
-        void global::Photos.Telemetry.SessionSummary.IOneDriveSyncInfo.BackupStarted()
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.IOneDriveSyncInfoMethods.BackupStarted(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IOneDriveSyncInfo).TypeHandle));
-        }
-
-        void global::Photos.Telemetry.SessionSummary.IOneDriveSyncInfo.UploadButtonPressed()
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.IOneDriveSyncInfoMethods.UploadButtonPressed(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IOneDriveSyncInfo).TypeHandle));
-        }
-
-        void global::Photos.Telemetry.SessionSummary.IOneDriveSyncInfo.ViewFolderOnWeb()
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.IOneDriveSyncInfoMethods.ViewFolderOnWeb(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IOneDriveSyncInfo).TypeHandle));
-        }
-
-        void global::Photos.Telemetry.SessionSummary.IOneDriveSyncInfo.ViewItemOnWeb()
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.IOneDriveSyncInfoMethods.ViewItemOnWeb(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IOneDriveSyncInfo).TypeHandle));
-        }
-
-        void global::Photos.Telemetry.SessionSummary.IOneDriveSyncInfo.TotalBytesUploaded(ulong step)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.IOneDriveSyncInfoMethods.TotalBytesUploaded(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IOneDriveSyncInfo).TypeHandle), step);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.IOneDriveSyncInfo.GetMobileAppReferralLinkPressed(global::Photos.Telemetry.Page page, global::Photos.Telemetry.EntryPoint entryPoint)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.IOneDriveSyncInfoMethods.GetMobileAppReferralLinkPressed(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IOneDriveSyncInfo).TypeHandle), page, entryPoint);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.IOneDriveSyncInfo.OneDriveSyncClientSignInButtonPressed(global::Photos.Telemetry.Page page, global::Photos.Telemetry.EntryPoint entryPoint)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.IOneDriveSyncInfoMethods.OneDriveSyncClientSignInButtonPressed(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IOneDriveSyncInfo).TypeHandle), page, entryPoint);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.IOneDriveSyncInfo.UpsellLinkPressed(global::Photos.Telemetry.Page page, global::Photos.Telemetry.EntryPoint entryPoint)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.IOneDriveSyncInfoMethods.UpsellLinkPressed(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.IOneDriveSyncInfo).TypeHandle), page, entryPoint);
-        }
     }
 }
 #pragma warning restore

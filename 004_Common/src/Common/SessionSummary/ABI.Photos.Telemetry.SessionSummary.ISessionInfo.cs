@@ -337,55 +337,6 @@ namespace ABI.Photos.Telemetry.SessionSummary
     [global::System.Runtime.InteropServices.Guid("5E23EC2A-847B-5580-911B-D58AF373045A")]
     internal interface ISessionInfo : global::Photos.Telemetry.SessionSummary.ISessionInfo
     {
-        void global::Photos.Telemetry.SessionSummary.ISessionInfo.AllowsTailoredExperiences(bool allowsTailoredExperiences)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.ISessionInfoMethods.AllowsTailoredExperiences(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.ISessionInfo).TypeHandle), allowsTailoredExperiences);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.ISessionInfo.HasAADSignedInUser(bool hasAADSignedInUser)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.ISessionInfoMethods.HasAADSignedInUser(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.ISessionInfo).TypeHandle), hasAADSignedInUser);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.ISessionInfo.HasMSASignedInUser(bool hasMSASignedInUser)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.ISessionInfoMethods.HasMSASignedInUser(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.ISessionInfo).TypeHandle), hasMSASignedInUser);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.ISessionInfo.HasOneDriveOnlineSignedInUser(bool hasOnlineSignedInUser)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.ISessionInfoMethods.HasOneDriveOnlineSignedInUser(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.ISessionInfo).TypeHandle), hasOnlineSignedInUser);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.ISessionInfo.IsSessionEngaged(bool isSessionEngaged)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.ISessionInfoMethods.IsSessionEngaged(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.ISessionInfo).TypeHandle), isSessionEngaged);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.ISessionInfo.HasGenAiSignedInUser(bool hasGenAiSignedInUser)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.ISessionInfoMethods.HasGenAiSignedInUser(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.ISessionInfo).TypeHandle), hasGenAiSignedInUser);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.ISessionInfo.LastDatabaseError(string error)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.ISessionInfoMethods.LastDatabaseError(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.ISessionInfo).TypeHandle), error);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.ISessionInfo.SessionState(global::Photos.Telemetry.SessionSummary.State state)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.ISessionInfoMethods.SessionState(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.ISessionInfo).TypeHandle), state);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.ISessionInfo.UnhandledException(int hResultCode)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.ISessionInfoMethods.UnhandledException(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.ISessionInfo).TypeHandle), hResultCode);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.ISessionInfo.AppSignedInUser(string AppSignedInUser)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.ISessionInfoMethods.AppSignedInUser(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.ISessionInfo).TypeHandle), AppSignedInUser);
-        }
     }
 }
 #pragma warning restore

@@ -576,10 +576,6 @@ namespace ABI.Photos.Models
     [global::System.Runtime.InteropServices.Guid("6806E552-BCE2-5F24-98A2-4E37CA85DC9D")]
     internal interface ICrossProcessMemoryBufferTracker : global::Photos.Models.ICrossProcessMemoryBufferTracker
     {
-        void global::Photos.Models.ICrossProcessMemoryBufferTracker.TrackMemoryBuffer(global::Photos.Models.IMemoryBuffer buffer, string bufferName)
-        {
-            global::ABI.Photos.Models.ICrossProcessMemoryBufferTrackerMethods.TrackMemoryBuffer(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Models.ICrossProcessMemoryBufferTracker).TypeHandle), buffer, bufferName);
-        }
     }
 
     internal static class ICrossProcessMemoryBufferTrackerStaticsMethods
@@ -610,10 +606,6 @@ namespace ABI.Photos.Models
     [global::System.Runtime.InteropServices.Guid("77F655AF-3631-541F-88F0-023BA5C4B640")]
     internal interface ICrossProcessMemoryBufferTrackerStatics : global::Photos.Models.ICrossProcessMemoryBufferTrackerStatics
     {
-        void global::Photos.Models.ICrossProcessMemoryBufferTrackerStatics.SignalMemoryBufferOpened(string bufferName)
-        {
-            global::ABI.Photos.Models.ICrossProcessMemoryBufferTrackerStaticsMethods.SignalMemoryBufferOpened(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Models.ICrossProcessMemoryBufferTrackerStatics).TypeHandle), bufferName);
-        }
     }
 
     internal static class IGalleryEnumParserStaticsMethods
@@ -730,40 +722,6 @@ namespace ABI.Photos.Models
     [global::System.Runtime.InteropServices.Guid("530FB0CD-7E87-59C0-A7CB-07169EEAA130")]
     internal interface IGalleryEnumParserStatics : global::Photos.Models.IGalleryEnumParserStatics
     {
-        global::Photos.Models.GalleryAction global::Photos.Models.IGalleryEnumParserStatics.TryParseGalleryAction(string enumString)
-        {
-            return global::ABI.Photos.Models.IGalleryEnumParserStaticsMethods.TryParseGalleryAction(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Models.IGalleryEnumParserStatics).TypeHandle), enumString);
-        }
-
-        string global::Photos.Models.IGalleryEnumParserStatics.GalleryActionToString(global::Photos.Models.GalleryAction enumValue)
-        {
-            return global::ABI.Photos.Models.IGalleryEnumParserStaticsMethods.GalleryActionToString(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Models.IGalleryEnumParserStatics).TypeHandle), enumValue);
-        }
-
-        global::Photos.Models.GalleryType global::Photos.Models.IGalleryEnumParserStatics.TryParseGalleryType(string enumString)
-        {
-            return global::ABI.Photos.Models.IGalleryEnumParserStaticsMethods.TryParseGalleryType(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Models.IGalleryEnumParserStatics).TypeHandle), enumString);
-        }
-
-        string global::Photos.Models.IGalleryEnumParserStatics.GalleryTypeToString(global::Photos.Models.GalleryType enumValue)
-        {
-            return global::ABI.Photos.Models.IGalleryEnumParserStaticsMethods.GalleryTypeToString(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Models.IGalleryEnumParserStatics).TypeHandle), enumValue);
-        }
-
-        global::Photos.Models.FolderDepth global::Photos.Models.IGalleryEnumParserStatics.TryParseFolderDepth(string enumString)
-        {
-            return global::ABI.Photos.Models.IGalleryEnumParserStaticsMethods.TryParseFolderDepth(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Models.IGalleryEnumParserStatics).TypeHandle), enumString);
-        }
-
-        global::Photos.Models.Sort global::Photos.Models.IGalleryEnumParserStatics.TryParseSort(string enumString)
-        {
-            return global::ABI.Photos.Models.IGalleryEnumParserStaticsMethods.TryParseSort(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Models.IGalleryEnumParserStatics).TypeHandle), enumString);
-        }
-
-        global::Photos.Models.SortDirection global::Photos.Models.IGalleryEnumParserStatics.TryParseSortDirection(string enumString)
-        {
-            return global::ABI.Photos.Models.IGalleryEnumParserStaticsMethods.TryParseSortDirection(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Models.IGalleryEnumParserStatics).TypeHandle), enumString);
-        }
     }
 
     internal static unsafe partial class INamedEventMethods
@@ -792,10 +750,6 @@ namespace ABI.Photos.Models
     [global::System.Runtime.InteropServices.Guid("2EE80028-AF34-54DC-B5FF-E996563D1361")]
     internal interface INamedEvent : global::Photos.Models.INamedEvent
     {
-        void global::Photos.Models.INamedEvent.SetEvent()
-        {
-            global::ABI.Photos.Models.INamedEventMethods.SetEvent(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Models.INamedEvent).TypeHandle));
-        }
     }
 
     internal static class INavigationOptionsMethods
@@ -840,15 +794,6 @@ namespace ABI.Photos.Models
     [global::System.Runtime.InteropServices.Guid("CCB57354-5A8B-5F42-B1BD-193232433DF0")]
     internal interface INavigationOptions : global::Photos.Models.INavigationOptions
     {
-        bool global::Photos.Models.INavigationOptions.IsNavigationStackEnabled
-        {
-            get => global::ABI.Photos.Models.INavigationOptionsMethods.get_IsNavigationStackEnabled(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Models.INavigationOptions).TypeHandle));
-        }
-
-        global::Microsoft.UI.Xaml.Media.Animation.NavigationTransitionInfo global::Photos.Models.INavigationOptions.TransitionInfo
-        {
-            get => global::ABI.Photos.Models.INavigationOptionsMethods.get_TransitionInfo(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Models.INavigationOptions).TypeHandle));
-        }
     }
 
     internal static class IProviderHelperStaticsMethods
@@ -915,25 +860,6 @@ namespace ABI.Photos.Models
     [global::System.Runtime.InteropServices.Guid("975D80A5-1A37-53A6-9C23-47EF96E83B5E")]
     internal interface IProviderHelperStatics : global::Photos.Models.IProviderHelperStatics
     {
-        global::Photos.Models.Provider global::Photos.Models.IProviderHelperStatics.GetProvider(string providerId)
-        {
-            return global::ABI.Photos.Models.IProviderHelperStaticsMethods.GetProvider(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Models.IProviderHelperStatics).TypeHandle), providerId);
-        }
-
-        string global::Photos.Models.IProviderHelperStatics.GetProviderId(global::Photos.Models.Provider provider)
-        {
-            return global::ABI.Photos.Models.IProviderHelperStaticsMethods.GetProviderId(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Models.IProviderHelperStatics).TypeHandle), provider);
-        }
-
-        bool global::Photos.Models.IProviderHelperStatics.IsLocalProvider(global::Photos.Models.Provider provider)
-        {
-            return global::ABI.Photos.Models.IProviderHelperStaticsMethods.IsLocalProvider(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Models.IProviderHelperStatics).TypeHandle), provider);
-        }
-
-        bool global::Photos.Models.IProviderHelperStatics.IsKnownCloudProvider(global::Photos.Models.Provider provider)
-        {
-            return global::ABI.Photos.Models.IProviderHelperStaticsMethods.IsKnownCloudProvider(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Models.IProviderHelperStatics).TypeHandle), provider);
-        }
     }
 
     internal static class IWindowActivationKindParserStaticsMethods
@@ -966,10 +892,6 @@ namespace ABI.Photos.Models
     [global::System.Runtime.InteropServices.Guid("0FF8ACA1-C204-51B2-97F0-60861DB44F5A")]
     internal interface IWindowActivationKindParserStatics : global::Photos.Models.IWindowActivationKindParserStatics
     {
-        global::Photos.Models.WindowActivationKind global::Photos.Models.IWindowActivationKindParserStatics.TryParseWindowActivationKind(string enumString, global::Photos.Models.WindowActivationKind defaultValue)
-        {
-            return global::ABI.Photos.Models.IWindowActivationKindParserStaticsMethods.TryParseWindowActivationKind(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Models.IWindowActivationKindParserStatics).TypeHandle), enumString, defaultValue);
-        }
     }
 
     internal static class IBindableIteratorMethods

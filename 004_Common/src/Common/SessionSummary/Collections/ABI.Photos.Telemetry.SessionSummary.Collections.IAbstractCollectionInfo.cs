@@ -68,40 +68,6 @@ namespace ABI.Photos.Telemetry.SessionSummary.Collections
     [global::System.Runtime.InteropServices.Guid("0436A383-6013-53FB-B2A6-9C19D9B6FADE")]
     internal interface IAbstractCollectionInfo : global::Photos.Telemetry.SessionSummary.Collections.IAbstractCollectionInfo
     {
-        void global::Photos.Telemetry.SessionSummary.Collections.IAbstractCollectionInfo.Count(uint count)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.Collections.IAbstractCollectionInfoMethods.Count(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.Collections.IAbstractCollectionInfo).TypeHandle), count);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.Collections.IAbstractCollectionInfo.PhotoCount(uint photoCount)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.Collections.IAbstractCollectionInfoMethods.PhotoCount(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.Collections.IAbstractCollectionInfo).TypeHandle), photoCount);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.Collections.IAbstractCollectionInfo.VideoCount(uint videoCount)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.Collections.IAbstractCollectionInfoMethods.VideoCount(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.Collections.IAbstractCollectionInfo).TypeHandle), videoCount);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.Collections.IAbstractCollectionInfo.FavoritesCount(uint favoritesCount)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.Collections.IAbstractCollectionInfoMethods.FavoritesCount(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.Collections.IAbstractCollectionInfo).TypeHandle), favoritesCount);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.Collections.IAbstractCollectionInfo.TotalFileSizeBytes(ulong totalFileSizeBytes)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.Collections.IAbstractCollectionInfoMethods.TotalFileSizeBytes(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.Collections.IAbstractCollectionInfo).TypeHandle), totalFileSizeBytes);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.Collections.IAbstractCollectionInfo.OldestItemUtcMs(ulong oldestItemUtcMs)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.Collections.IAbstractCollectionInfoMethods.OldestItemUtcMs(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.Collections.IAbstractCollectionInfo).TypeHandle), oldestItemUtcMs);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.Collections.IAbstractCollectionInfo.NewestItemUtcMs(ulong newestItemUtcMs)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.Collections.IAbstractCollectionInfoMethods.NewestItemUtcMs(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.Collections.IAbstractCollectionInfo).TypeHandle), newestItemUtcMs);
-        }
     }
 }
 #pragma warning restore

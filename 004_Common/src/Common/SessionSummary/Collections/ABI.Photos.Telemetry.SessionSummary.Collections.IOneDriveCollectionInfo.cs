@@ -81,40 +81,6 @@ namespace ABI.Photos.Telemetry.SessionSummary.Collections
     [global::System.Runtime.InteropServices.Guid("DFC0A4BA-C4EC-5E88-8B86-077B1ED38F31")]
     internal interface IOneDriveCollectionInfo : global::Photos.Telemetry.SessionSummary.Collections.IOneDriveCollectionInfo
     {
-        void global::Photos.Telemetry.SessionSummary.Collections.IOneDriveCollectionInfo.QuotaStatus(string quotaStatus)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.Collections.IOneDriveCollectionInfoMethods.QuotaStatus(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.Collections.IOneDriveCollectionInfo).TypeHandle), quotaStatus);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.Collections.IOneDriveCollectionInfo.ConsumerTypes(global::System.Collections.Generic.IReadOnlyList<string> consumerTypes)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.Collections.IOneDriveCollectionInfoMethods.ConsumerTypes(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.Collections.IOneDriveCollectionInfo).TypeHandle), consumerTypes);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.Collections.IOneDriveCollectionInfo.UsedStorageBytes(ulong usedStorageBytes)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.Collections.IOneDriveCollectionInfoMethods.UsedStorageBytes(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.Collections.IOneDriveCollectionInfo).TypeHandle), usedStorageBytes);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.Collections.IOneDriveCollectionInfo.PlanSizeBytes(ulong planSizeBytes)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.Collections.IOneDriveCollectionInfoMethods.PlanSizeBytes(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.Collections.IOneDriveCollectionInfo).TypeHandle), planSizeBytes);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.Collections.IOneDriveCollectionInfo.TotalBytesUploaded(ulong totalBytesUploaded)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.Collections.IOneDriveCollectionInfoMethods.TotalBytesUploaded(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.Collections.IOneDriveCollectionInfo).TypeHandle), totalBytesUploaded);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.Collections.IOneDriveCollectionInfo.TotalAlbums(uint totalAlbums)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.Collections.IOneDriveCollectionInfoMethods.TotalAlbums(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.Collections.IOneDriveCollectionInfo).TypeHandle), totalAlbums);
-        }
-
-        void global::Photos.Telemetry.SessionSummary.Collections.IOneDriveCollectionInfo.TotalMomentsOfJoy(uint totalMomentsOfJoy)
-        {
-            global::ABI.Photos.Telemetry.SessionSummary.Collections.IOneDriveCollectionInfoMethods.TotalMomentsOfJoy(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Photos.Telemetry.SessionSummary.Collections.IOneDriveCollectionInfo).TypeHandle), totalMomentsOfJoy);
-        }
     }
 }
 #pragma warning restore
