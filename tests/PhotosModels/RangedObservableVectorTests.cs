@@ -52,7 +52,8 @@ public class RangedObservableVectorTests
         ranged.Insert(0, 300);
 
         Assert.Equal(
-            [(CollectionChange.ItemInserted, 1u), (CollectionChange.ItemRemoved, 2u), (CollectionChange.ItemChanged, 3u), (CollectionChange.ItemInserted, 0u)],
+            [(CollectionChange.ItemInserted, 1u), (CollectionChange.ItemRemoved, 5u), (CollectionChange.ItemRemoved, 2u), (CollectionChange.ItemInserted, 4u),
+             (CollectionChange.ItemChanged, 3u), (CollectionChange.ItemInserted, 0u), (CollectionChange.ItemRemoved, 5u)],
             _events);
         Assert.Equal(300, _source[2]);
     }
@@ -67,7 +68,9 @@ public class RangedObservableVectorTests
         _source[2] = 200;
         _source.Insert(9, 300);
 
-        Assert.Equal([(CollectionChange.ItemInserted, 0u), (CollectionChange.ItemRemoved, 0u)], _events);
+        Assert.Equal(
+            [(CollectionChange.ItemInserted, 0u), (CollectionChange.ItemRemoved, 3u), (CollectionChange.ItemRemoved, 0u), (CollectionChange.ItemInserted, 2u)],
+            _events);
     }
 
     [Fact]

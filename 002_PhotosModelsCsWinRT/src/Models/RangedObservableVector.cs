@@ -219,6 +219,7 @@ public class RangedObservableVector<T> : IObservableVector<T>
         IObservableVector<T> sender,
         IVectorChangedEventArgs @event)
     {
+        int oldCount = Count;
         FixupCount();
 
         if (@event.CollectionChange == CollectionChange.Reset)
@@ -253,6 +254,11 @@ public class RangedObservableVector<T> : IObservableVector<T>
                         VectorChanged?.Invoke(this, new VectorChangedEventArgs(
                                    CollectionChange.ItemInserted, 0));
                     }
+                    if (Count == oldCount)
+                    {
+                        VectorChanged?.Invoke(this, new VectorChangedEventArgs(
+                            CollectionChange.ItemRemoved, (uint)Count));
+                    }
                     break;
                 case CollectionChange.ItemRemoved:
                     if (@event.Index >= StartIndex)
@@ -264,6 +270,11 @@ public class RangedObservableVector<T> : IObservableVector<T>
                     {
                         VectorChanged?.Invoke(this, new VectorChangedEventArgs(
                                    CollectionChange.ItemRemoved, 0));
+                    }
+                    if (Count == oldCount && Count > 0)
+                    {
+                        VectorChanged?.Invoke(this, new VectorChangedEventArgs(
+                            CollectionChange.ItemInserted, (uint)(Count - 1)));
                     }
                     break;
                 case CollectionChange.ItemChanged:
