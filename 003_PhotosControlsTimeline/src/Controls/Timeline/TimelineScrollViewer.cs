@@ -108,6 +108,7 @@ public sealed class TimelineScrollViewer : ContentControl
         IsTabStop = false;
         DefaultStyleKey = typeof(TimelineScrollViewer);
         ItemsSource = [];
+        VerticalScrollProperties = new VerticalScrollProperties();
         SizeChanged += TimelineScrollViewer_SizeChanged;
     }
 
