@@ -125,7 +125,6 @@ internal class NavigationService : INavigationService
             _frameNavigator.AddNavigationToBackStack(pageType, parameter, currentPageStackEntry);
 
             InvokeNavigated(page, pageType, galleryPageParameter);
-            Navigated?.Invoke(this, new PageChangedEventArgs(typeof(UnifiedGalleryPage), galleryPageParameter));
             _ = page.UpdateGalleryAsync(galleryPageParameter);
             return true;
         }
