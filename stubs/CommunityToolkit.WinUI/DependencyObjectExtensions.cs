@@ -1,4 +1,4 @@
-// Stands in for the CommunityToolkit.WinUI package (not served here); holds only the members 003 calls.
+// Stands in for the CommunityToolkit.WinUI package (not served here); holds only the members Photos.Controls.Timeline calls.
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Media;
 
