@@ -71,13 +71,13 @@ internal class NavigationService : INavigationService
     {
         RecordPreNavigationTelemetry(pageType, parameter);
 
-        var isUnifiedGalleryLiteSearchNavigation = HandleUnifiedGalleryNavigation(pageType, parameter);
+        var isUnifiedGalleryLiteSearchNavigation = HandleUnifiedGalleryNavigation(pageType, parameter, isNavigationStackEnabled);
         if (isUnifiedGalleryLiteSearchNavigation)
         {
             return true;
         }
 
-        var options = new Models.NavigationOptions();
+        var options = new Models.NavigationOptions(isNavigationStackEnabled);
         var returnValue = _frameNavigator.NavigateTo(pageType, parameter, options);
         return returnValue;
     }
@@ -114,15 +114,19 @@ internal class NavigationService : INavigationService
     /// </summary>
     /// <param name="pageType">Destination page type.</param>
     /// <param name="parameter">Destination page parameter.</param>
+    /// <param name="isNavigationStackEnabled">Whether the current page is added to the back stack.</param>
     /// <returns>True if we did intercept the operation.</returns>
-    private bool HandleUnifiedGalleryNavigation(Type pageType, object? parameter)
+    private bool HandleUnifiedGalleryNavigation(Type pageType, object? parameter, bool isNavigationStackEnabled)
     {
         if (CurrentPageNavigationInfo.Page is UnifiedGalleryPage page
             && pageType == typeof(UnifiedGalleryPage)
             && parameter is IGalleryPageParameter galleryPageParameter)
         {
             var currentPageStackEntry = new PageStackEntry(CurrentPageNavigationInfo.PageType, CurrentPageNavigationInfo.PageParameter, null);
-            _frameNavigator.AddNavigationToBackStack(pageType, parameter, currentPageStackEntry);
+            if (isNavigationStackEnabled)
+            {
+                _frameNavigator.AddNavigationToBackStack(pageType, parameter, currentPageStackEntry);
+            }
 
             InvokeNavigated(page, pageType, galleryPageParameter);
             _ = page.UpdateGalleryAsync(galleryPageParameter);
